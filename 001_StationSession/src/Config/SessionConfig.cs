@@ -1,0 +1,9 @@
+namespace StationSession.Config
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class SessionConfig
+    {
+    }
+}

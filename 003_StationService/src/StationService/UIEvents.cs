@@ -1,0 +1,76 @@
+using StationUtility;
+using StationUtility.DataPack;
+using System;
+using System.Collections.Generic;
+
+namespace StationService
+{
+    public class UIEvents
+    {
+        private Dictionary<MessageType, Action<MessageResult>> _events;
+        private Dictionary<MessageType, Dictionary<string, Action<MessageResult>>> _eventList;
+
+        public UIEvents()
+        {
+            _events = new Dictionary<MessageType, Action<MessageResult>>();
+            _eventList = new Dictionary<MessageType, Dictionary<string, Action<MessageResult>>>();
+        }
+
+        public void Register(MessageType type, Action<MessageResult> action)
+        {
+            _events.Remove(type);
+            _events.Add(type, action);
+        }
+
+        public void Registers(MessageType type, Action<MessageResult> action)
+        {
+            if (_eventList.TryGetValue(type, out Dictionary<string, Action<MessageResult>> typeActList))
+            {
+                typeActList.Remove(action.ToString());
+                typeActList.Add(action.ToString(), action);
+            }
+            else
+            {
+                typeActList = new Dictionary<string, Action<MessageResult>>();
+                typeActList.Add(action.ToString(), action);
+                _eventList.Add(type, typeActList);
+            }
+        }
+
+        public void Execution(MessageResult result)
+        {
+            //全局 token 过期
+            if (result.result == "403")
+            {
+                if (_events.TryGetValue(MessageType.READ, out Action<MessageResult> act))
+                {
+                    act(result);
+                }
+            }
+            else
+            {
+                if (result.messageType == MessageType.MQTT_RESULT || result.messageType == MessageType.SOCKET_RESULT)
+                {
+                    var ss = JsonManage.objectToJson(result);
+                    result = result.ToObject<MessageResult>();
+                }
+                Action<MessageResult> eventAct = null;
+
+                if (_events.TryGetValue(result.messageType, out eventAct))
+                {
+                    eventAct(result);
+                }
+                if (_eventList.TryGetValue(result.messageType, out Dictionary<string, Action<MessageResult>> actList))
+                {
+                    foreach (var a in actList.Values)
+                    {
+                        a(result);
+                    }
+                }
+            }
+
+
+        }
+    }
+
+}
