@@ -199,6 +199,8 @@ namespace StationResources
         public static string PICK_PALLET_OPERATION_CASES_PIECES="{0} PACKETS {1} PIECES";
         public static string PICK_PALLET_OPERATION_CASES_ITEMS_PER_CASE="{0}  items per case/pack";
         public static string PICK_PALLET_OPERATION_BIN_ID_ERROR="Bin id error";
+        public static string VA_ACCOUNT_NO="Account No: {0}";
+        public static string NEW_PALLET_NO="New Pallet No: {0}";
     }
 
 }

@@ -1140,8 +1140,8 @@ namespace StationResources {
         [Description("Operation Store")]
         OPERATION_STORE,
         /// <summary>
-        /// The last members have only a Description and no summary. They sit just before NONE, so
-        /// their values are the highest apart from NONE's.
+        /// The last members have only a Description and no summary. They sit near the end, before
+        /// VA_ACCOUNT_NO, NEW_PALLET_NO and NONE, so their values are among the highest.
         /// </summary>
         [Description("Pick Pallet Operation Cases")]
         PICK_PALLET_OPERATION_CASES,
@@ -1157,6 +1157,16 @@ namespace StationResources {
         /// </summary>
         [Description("Pick Pallet Operation Cases Items Per Case")]
         PICK_PALLET_OPERATION_CASES_ITEMS_PER_CASE,
+        /// <summary>
+        /// Account number of the current order; takes one value, the account.
+        /// </summary>
+        [Description("Account No")]
+        VA_ACCOUNT_NO,
+        /// <summary>
+        /// New pallet number; takes one value, the pallet number.
+        /// </summary>
+        [Description("New Pallet No")]
+        NEW_PALLET_NO,
         /// <summary>
         /// NONE is the last member and has the highest value, not zero. A new member added after
         /// NONE leaves every existing value unchanged. A new member added above NONE changes NONE's

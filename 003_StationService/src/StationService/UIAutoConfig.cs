@@ -1,3 +1,4 @@
+using StationUtility.Config;
 using System;
 using System.Linq;
 using System.Net;
@@ -65,7 +66,7 @@ namespace StationService
             {
 
                 sendClient = new UdpClient(new IPEndPoint(IPAddress.Any, 0));
-                IPEndPoint sendEP = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 7788);
+                IPEndPoint sendEP = new IPEndPoint(IPAddress.Parse(SystemConfig.DiscoveryBroadcastIp), 7788);
 
                 byte[] data = Encoding.Default.GetBytes("WELLETRA_WMS_FIND_CLIENT");
 

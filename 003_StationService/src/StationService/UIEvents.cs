@@ -42,14 +42,14 @@ namespace StationService
             //全局 token 过期
             if (result.result == "403")
             {
-                if (_events.TryGetValue(MessageType.READ, out Action<MessageResult> act))
+                if (_events.TryGetValue(MessageType.PACKET_STATUS_403, out Action<MessageResult> act))
                 {
                     act(result);
                 }
             }
             else
             {
-                if (result.messageType == MessageType.MQTT_RESULT || result.messageType == MessageType.SOCKET_RESULT)
+                if (result.messageType == MessageType.RECEIVE_DATA_FROM_BOT_SERVER || result.messageType == MessageType.RECEIVE_DATA_FROM_WMS)
                 {
                     var ss = JsonManage.objectToJson(result);
                     result = result.ToObject<MessageResult>();

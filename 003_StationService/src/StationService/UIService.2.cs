@@ -1,10 +1,8 @@
-using StationService.Devices;
 using StationService.WebSocket;
 using StationUtility;
 using StationUtility.Config;
 using StationUtility.DataPack;
 using StationUtility.DataPack.System;
-using StationUtility.Error;
 using System.CodeDom;
 
 namespace StationService

@@ -252,7 +252,7 @@ namespace StationService
         /// <param name="msg"></param>
         public static void SendBot(MessageRequest msg)
         {
-            MessageRequest map = new MessageRequest(MessageType.MQTT_SEND);
+            MessageRequest map = new MessageRequest(MessageType.DATA_FORWARDED_TO_BOT_SERVER);
             map.data = msg;
             SocketService.Send(map);
 
@@ -274,7 +274,7 @@ namespace StationService
 
         public static void SendWms(MessageRequest msg)
         {
-            MessageRequest map = new MessageRequest(MessageType.SOCKET_SEND);
+            MessageRequest map = new MessageRequest(MessageType.DATA_FORWARDED_TO_WMS);
             map.data = msg;
             SocketService.Send(map);
 

@@ -1,4 +1,5 @@
 using StationUtility;
+using StationUtility.Config;
 using StationUtility.DataPack.Update;
 using System;
 using System.Collections.Generic;
@@ -47,7 +48,7 @@ namespace StationService
             try
             {
                 StationType = type;
-                MainUrl = string.Format("http://{0}:{1}", "update.station.example",8099);
+                MainUrl = string.Format("http://{0}", SystemConfig.UpdateServer);
 
                 string api = string.Format("{0}/updateversion/lastVersion?type={1}", MainUrl,type);
 

@@ -56,7 +56,7 @@ namespace StationUtility
         /// </summary>
         public static void ShowTip(string title,string content)
         {
-            ShowTip(title,content, TipType.tip);
+            ShowTip(title,content, TipType.OK);
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace StationUtility
         /// </summary>
         public static void ShowWarning(string title, string content)
         {
-            ShowTip(title, content, TipType.warning);
+            ShowTip(title, content, TipType.Warning);
         }
 
         private static string GetStringValue(string title)
@@ -87,7 +87,7 @@ namespace StationUtility
         /// </summary>
         public static void ShowSuccess(string title)
         {
-            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),title, TipType.tip);
+            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),title, TipType.OK);
         }
 
         /// <summary>
@@ -103,22 +103,22 @@ namespace StationUtility
         /// </summary>
         public static void ShowWarningV2(string title)
         {
-            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),title, TipType.warning);
+            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),title, TipType.Warning);
         }
         public static void ShowWarningV2(LanguageKey key)
         {
             // ShowTip looks up this already translated text again.
-            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),MultiLanguage.GetString(key), TipType.warning);
+            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),MultiLanguage.GetString(key), TipType.Warning);
         }
 
         public static void ShowIsNotNull()
         {
-            ShowTip(MultiLanguage.GetString("ALERT_TITLE"), MultiLanguage.GetString(LanguageKey.PLEASE_INPUT_VALUE), TipType.warning);
+            ShowTip(MultiLanguage.GetString("ALERT_TITLE"), MultiLanguage.GetString(LanguageKey.INPUT_IS_NOT_NULL), TipType.Warning);
         }
 
         public static void ShowInvalid()
         {
-            ShowTip(MultiLanguage.GetString("ALERT_TITLE"), MultiLanguage.GetString(LanguageKey.INVALID_SCAN), TipType.warning);
+            ShowTip(MultiLanguage.GetString("ALERT_TITLE"), MultiLanguage.GetString(LanguageKey.OPERATION_SCAN_ERROR), TipType.Warning);
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace StationUtility
         /// </summary>
         public static void ShowWarning(string content)
         {
-            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),content, TipType.warning);
+            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),content, TipType.Warning);
         }
 
 
@@ -137,7 +137,7 @@ namespace StationUtility
         /// <param name="content">消息内容</param>
         public static void ShowError(string title,string content)
         {
-            ShowTip(title,content, TipType.error);
+            ShowTip(title,content, TipType.Error);
         }
 
 
@@ -146,7 +146,7 @@ namespace StationUtility
         /// </summary>
         public static void ShowError(string content)
         {
-            ShowTip(MultiLanguage.GetString("ALERT_TITLE"), content, TipType.error);
+            ShowTip(MultiLanguage.GetString("ALERT_TITLE"), content, TipType.Error);
         }
     }
 }

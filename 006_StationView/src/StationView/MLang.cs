@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering.Helpers;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;

@@ -99,7 +99,7 @@ namespace StationService.WebSocket
             StationService.UIService.MainNotification.UIEvents().Execution(new MessageResult
             {
                 data = ex.Message,
-                messageType = MessageType.Error
+                messageType = MessageType.ON_ERROR
             });
 
             logs.Write("[WEBSOCKET_ONERROR]", ex.Message + "||" + ex.Source + "||" + ex.StackTrace);
@@ -113,7 +113,7 @@ namespace StationService.WebSocket
         {
             StationService.UIService.MainNotification.UIEvents().Execution(new MessageResult
             {
-                messageType = MessageType.Close
+                messageType = MessageType.ON_CLOSE
             });
 
             logs.Write("[WEBSOCKET_CLOSE]", "ON_CLOSE");
@@ -125,7 +125,7 @@ namespace StationService.WebSocket
         {
             StationService.UIService.MainNotification.UIEvents().Execution(new MessageResult
             {
-                messageType = MessageType.Open
+                messageType = MessageType.ON_OPEN
             });
 
             logs.Write("[WEBSOCKET_OPEN]", "ON_OPEN");
@@ -152,7 +152,7 @@ namespace StationService.WebSocket
 
             // Heartbeats leave the indicator as it is, because they do not answer a request
             // started by Send.
-            if (ms.messageType != MessageType.HeartBeat)
+            if (ms.messageType != MessageType.HEARTBEAT)
                 UIService.HideWaiting();
         }
 

@@ -58,5 +58,15 @@ namespace StationUtility.Config
         public static string ReceiveBotServerName;
         public static string ReceiveWmsServerName;
         public static string ReceiveAgentServerName;
+
+        /// <summary>
+        /// Update server as host:port (UIVersion.CheckVersion).
+        /// </summary>
+        public static string UpdateServer = "update.station.example:8099";
+
+        /// <summary>
+        /// Address the WMS server discovery is sent to (UIAutoConfig).
+        /// </summary>
+        public static string DiscoveryBroadcastIp = "255.255.255.255";
     }
 }

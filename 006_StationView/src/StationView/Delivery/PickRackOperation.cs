@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading;
 using System.Web;
 using System.Windows.Forms;
-using DevExpress.Printing.Core;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using StationResources;
@@ -15,6 +14,7 @@ using StationSession;
 using StationUtility;
 using StationUtility.Common;
 using StationUtility.DataPack;
+using StationUtility.DataPack.Base;
 using StationUtility.DataPack.Delivery;
 using StationUtility.DataPack.Operation;
 using StationUtility.DataPack.Rack;
@@ -145,8 +145,8 @@ public class PickRackOperation : XtraUserControl
     private void InitializeOther()
     {
         AllTaskComplete = new DeliveryAllTaskComplete();
-        MLang.Update(simpleButton1, LanguageKey.RESET_TABLET_SCAN);
-        MLang.Update(simpleOrderComplete, LanguageKey.COMPLETE_ORDER);
+        MLang.Update(simpleButton1, LanguageKey.OPERATION_DELIVERY_CHANGE_BIN);
+        MLang.Update(simpleOrderComplete, LanguageKey.OPERATION_DELIVERY_ORDER_COMPLETE_PAUSE);
     }
 
     /// <summary>
@@ -175,23 +175,23 @@ public class PickRackOperation : XtraUserControl
         imageTimeSpan.ApiResultEvent += ImageTimeSpan_ApiResultEvent;
         imageTimeSpan.ApiErrorEvent += ImageTimeSpan_ApiErrorEvent;
 
-        UIService.Register(MessageType.DELIVERY_RECEIVE_OPERATION_INFO, DeliveryOperationApiResultEvent);
-        UIService.Register(MessageType.DELIVERY_PODLAYOUT_OPERATION_INFO, DeliveryPodLayoutApiResultEvent);
-        UIService.Register(MessageType.DELIVERY_ROBOT_STATUS_OPERATION_INFO, DeliveryRobotStatusApiResultEvent);
-        UIService.Register(MessageType.DELIVERY_ENTER_QTY, DeliveryEnterQtyApiResultEvent);
-        UIService.Register(MessageType.DELIVERY_BIN_LIST, DeliveryBinListApiResultEvent);
-        UIService.Register(MessageType.DELIVERY_PALLET_SHORTAGE, DeliveryShortageApiResultEvent);
-        UIService.Register(MessageType.DELIVERY_TABLET_COMPLETE_ORDER, ETagCompleteApiResultEvent);
-        UIService.Register(MessageType.DELIVERY_BIN_BIND_BIN, DeliveryBindBinApiResultEvent);
+        UIService.Register(MessageType.OPERATION_DELIVERY_INFO, DeliveryOperationApiResultEvent);
+        UIService.Register(MessageType.OPERATION_DELIVERY_POD_LAYOUT, DeliveryPodLayoutApiResultEvent);
+        UIService.Register(MessageType.OPERATION_DELIVERY_ROBOT_STATUS, DeliveryRobotStatusApiResultEvent);
+        UIService.Register(MessageType.OPERATION_DELIVERY_ENTER_QTY, DeliveryEnterQtyApiResultEvent);
+        UIService.Register(MessageType.OPERATION_BIN_LIST, DeliveryBinListApiResultEvent);
+        UIService.Register(MessageType.OPERATION_DELIVERY_SHORTAGE, DeliveryShortageApiResultEvent);
+        UIService.Register(MessageType.OPERATION_DELIVERY_ETAG_COMPLETE, ETagCompleteApiResultEvent);
+        UIService.Register(MessageType.OPERATION_BIND_BIN, DeliveryBindBinApiResultEvent);
         // Binding an existing bin and creating a new one reply with the same payload, so one
         // handler serves both.
-        UIService.Register(MessageType.DELIVERY_BIN_CREATE_NEW_BIN, DeliveryBindBinApiResultEvent);
-        UIService.Register(MessageType.DELIVERY_UPDATE_OPERATION_STATUS, DeliveryUpdateOperationStatusEvent);
+        UIService.Register(MessageType.OPERATION_COMPLETE_BIN_BAR_CODE, DeliveryBindBinApiResultEvent);
+        UIService.Register(MessageType.UPDATE_OPERATION_STATUS, DeliveryUpdateOperationStatusEvent);
         UIService.Register(MessageType.DELIVERY_OPERATION_CHANGE_BIN, DeliveryOperationChangeBinEvent);
-        UIService.Register(MessageType.DELIVERY_WATCH_ENTER_QTY_NOTICE, DeliveryWatchQtyNoticeEvent);
-        UIService.Register(MessageType.DELIVERY_WATCH_COMPLETE_NOTICE, DeliveryWatchCompleteNoticeEvent);
-        UIService.Register(MessageType.DELIVERY_AUTO_COMPLETE_ORDER, DeliveryAutoCompleteOrderEvent);
-        UIService.Register(MessageType.DELIVERY_ORDER_CMPLETE_PAUSE, DeliveryOrderCompletePauseEvent);
+        UIService.Register(MessageType.WATCH_CHANGE_QTY_NOTICE_UI, DeliveryWatchQtyNoticeEvent);
+        UIService.Register(MessageType.WATCH_COMPLETE_TASK_NOTICE_UI, DeliveryWatchCompleteNoticeEvent);
+        UIService.Register(MessageType.OPERATION_STATION_GROUP_AUTO_COMPLETE_ORDERS, DeliveryAutoCompleteOrderEvent);
+        UIService.Register(MessageType.UPDATE_OPERATION_ORDER_STATUS, DeliveryOrderCompletePauseEvent);
     }
 
     /// <summary>
@@ -216,7 +216,7 @@ public class PickRackOperation : XtraUserControl
 
             if (errCode == -409)
             {
-                StationUtility.AlerterControl.ShowWarningV2(LanguageKey.CAN_NOT_COMPLETE_MESSAGE);
+                StationUtility.AlerterControl.ShowWarningV2(LanguageKey.CURRENTLY_UNFINISHED_TASKS);
             }
             else
             {
@@ -234,7 +234,7 @@ public class PickRackOperation : XtraUserControl
         else
         {
             StationUtility.AlerterControl.ShowSuccess();
-            UIService.Send(MessageType.DELIVERY_RECEIVE_OPERATION_INFO, new StationGroupIdRequest());
+            UIService.Send(MessageType.OPERATION_DELIVERY_INFO, new StationGroupIdRequest());
         }
 
     }
@@ -287,7 +287,7 @@ public class PickRackOperation : XtraUserControl
 
             if (errCode == -409)
             {
-                StationUtility.AlerterControl.ShowWarningV2(LanguageKey.CAN_NOT_COMPLETE_MESSAGE);
+                StationUtility.AlerterControl.ShowWarningV2(LanguageKey.CURRENTLY_UNFINISHED_TASKS);
             }
             else
             {
@@ -323,7 +323,7 @@ public class PickRackOperation : XtraUserControl
                 }
 
                 // The bin list is fetched again so the button for the bin redraws without "(X)".
-                UIService.Send(MessageType.DELIVERY_BIN_LIST);
+                UIService.Send(MessageType.OPERATION_BIN_LIST);
             }
             else
                 StationUtility.AlerterControl.ShowError(scanBinResult.Desc);
@@ -338,7 +338,7 @@ public class PickRackOperation : XtraUserControl
         }
         else
         {
-            UIService.Send(MessageType.DELIVERY_RECEIVE_OPERATION_INFO, new StationGroupIdRequest());
+            UIService.Send(MessageType.OPERATION_DELIVERY_INFO, new StationGroupIdRequest());
             VoiceManage.PlaySucess();
         }
     }
@@ -382,7 +382,7 @@ public class PickRackOperation : XtraUserControl
             else
             {
                 // The screen is redrawn from the server reply, not from the values just copied in.
-                UIService.Send(MessageType.DELIVERY_RECEIVE_OPERATION_INFO,
+                UIService.Send(MessageType.OPERATION_DELIVERY_INFO,
                     new StationGroupIdRequest());
                 VoiceManage.PlaySucess();
                 isAllComplete = false;
@@ -396,7 +396,7 @@ public class PickRackOperation : XtraUserControl
         {
             // Code 18 with no positive PodId also fetches the order again instead of redrawing
             // locally.
-            UIService.Send(MessageType.DELIVERY_RECEIVE_OPERATION_INFO, new StationGroupIdRequest());
+            UIService.Send(MessageType.OPERATION_DELIVERY_INFO, new StationGroupIdRequest());
             VoiceManage.PlaySucess();
             if (!string.IsNullOrEmpty(scanResult.CompleteOrder))
             {
@@ -509,7 +509,7 @@ public class PickRackOperation : XtraUserControl
     /// </summary>
     private void PickPalletOperation_Load(object sender, EventArgs e)
     {
-        UIService.Send(MessageType.DELIVERY_RECEIVE_OPERATION_INFO, new StationGroupIdRequest());
+        UIService.Send(MessageType.OPERATION_DELIVERY_INFO, new StationGroupIdRequest());
     }
 
     /// <summary>
@@ -754,7 +754,7 @@ public class PickRackOperation : XtraUserControl
             // wrong bin only plays the error sound.
             if (receiveOperationResult.binId.ToString().Equals(button.Text))
             {
-                UIService.Send(MessageType.DELIVERY_TABLET_COMPLETE_ORDER,
+                UIService.Send(MessageType.OPERATION_DELIVERY_ETAG_COMPLETE,
                     new EtagCompleteRequest(int.Parse(button.Text)));
             }
             else
@@ -772,7 +772,7 @@ public class PickRackOperation : XtraUserControl
         }
         else
         {
-            UIService.Send(MessageType.DELIVERY_RECEIVE_OPERATION_INFO, new StationGroupIdRequest());
+            UIService.Send(MessageType.OPERATION_DELIVERY_INFO, new StationGroupIdRequest());
         }
     }
 
@@ -844,7 +844,7 @@ public class PickRackOperation : XtraUserControl
     /// </summary>
     private void UpdateRack()
     {
-        MLang.Update(labelControl11, LanguageKey.RACK_NUMBER, receiveOperationResult.StationId,
+        MLang.Update(labelControl11, LanguageKey.OPERATION_DELIVERY_STATION_RACKK, receiveOperationResult.StationId,
             receiveOperationResult.PodSide, receiveOperationResult.PodId);
         // The placeholder labels are removed; later calls find no Parent and skip this.
         if (labelControl5.Parent != null) layoutControl7.Controls.Remove(labelControl5);
@@ -961,7 +961,7 @@ public class PickRackOperation : XtraUserControl
             scanBinData.OrderNo = receiveOperationResult.RequestNo;
             scanBinData.RemoveBin = receiveOperationResult.binId;
             scanBinData.NewBin = receiveOperationResult.binId;
-            scanBinData.OrderStatus = TaskV2Status.PARAM_EVENT_BIN_REBIND_PROCESS.ToString();
+            scanBinData.OrderStatus = TaskV2Status.CHANGE_BIN.ToString();
             scanBinData.BinBarcode = currentBin.BinBarcode;
             scanBinData.BinMessageType = "Change";
             scanBinData.PutawayBarcode = receiveOperationResult.PutawayBarcode;
@@ -976,7 +976,7 @@ public class PickRackOperation : XtraUserControl
                 // 当前工作站没有完成的Bin,一个新的非消耗的订单， 只控制当前Order的Bin
                 scanBinData.OrderNo = receiveOperationResult.RequestNo;
                 scanBinData.NewBin = receiveOperationResult.binId;
-                scanBinData.OrderStatus = TaskV2Status.PARAM_EVENT_BIN_NEW_PROCESS.ToString();
+                scanBinData.OrderStatus = TaskV2Status.NO_BIN.ToString();
                 scanBinData.BinBarcode = currentBin.BinBarcode;
                 scanBinData.BinMessageType = "First";
                 scanBinData.PutawayBarcode = receiveOperationResult.PutawayBarcode;
@@ -990,7 +990,7 @@ public class PickRackOperation : XtraUserControl
                 // 当前工作站存在完成的Bin,但不存在新的订单或者完成订单和正在处理 订单一致
                 scanBinData.OrderNo = receiveOperationResult.ConfirmRequestNo;
                 scanBinData.RemoveBin = receiveOperationResult.ConfirmStationBin;
-                scanBinData.OrderStatus = TaskV2Status.PARAM_EVENT_BIN_OUTBOUND_END.ToString();
+                scanBinData.OrderStatus = TaskV2Status.COMPLETE.ToString();
                 scanBinData.BinMessageType = "End";
                 scanBinData.PutawayBarcode = receiveOperationResult.PutawayBarcode;
             }
@@ -1002,7 +1002,7 @@ public class PickRackOperation : XtraUserControl
                 scanBinData.OrderNo = receiveOperationResult.RequestNo;
                 scanBinData.NewBin = receiveOperationResult.binId;
                 scanBinData.RemoveBin = receiveOperationResult.ConfirmStationBin;
-                scanBinData.OrderStatus = TaskV2Status.PARAM_EVENT_BIN_OUTBOUND_END.ToString();
+                scanBinData.OrderStatus = TaskV2Status.COMPLETE.ToString();
                 scanBinData.BinMessageType = "Process";
                 scanBinData.PutawayBarcode = receiveOperationResult.PutawayBarcode;
             }
@@ -1019,7 +1019,7 @@ public class PickRackOperation : XtraUserControl
     {
         if (deliveryCompleteBin == null || !Controls.Contains(deliveryCompleteBin))
         {
-            UIService.Send(MessageType.DELIVERY_RECEIVE_OPERATION_INFO, new StationGroupIdRequest());
+            UIService.Send(MessageType.OPERATION_DELIVERY_INFO, new StationGroupIdRequest());
         }
     }
 
@@ -1062,7 +1062,7 @@ public class PickRackOperation : XtraUserControl
             // The quantity is capped at UsableQty, e.g. 40 entered with 36 usable sends 36.
             if (workerNumber > receiveOperationResult.UsableQty) workerNumber = receiveOperationResult.UsableQty;
 
-            UIService.Send(MessageType.DELIVERY_ENTER_QTY, new OperationDeliveryEnterQtyRequest(workerNumber));
+            UIService.Send(MessageType.OPERATION_DELIVERY_ENTER_QTY, new OperationDeliveryEnterQtyRequest(workerNumber));
         }
         catch (Exception ex)
         {
@@ -1076,7 +1076,7 @@ public class PickRackOperation : XtraUserControl
     /// </summary>
     private void simpleButton1_MouseClick(object sender, MouseEventArgs e)
     {
-        UIService.Send(MessageType.DELIVERY_OPERATION_CHANGE_BIN, new OrderRequestNo(receiveOperationResult.RequestNo));
+        UIService.Send(MessageType.DELIVERY_OPERATION_CHANGE_BIN, new BaseRequestNO(receiveOperationResult.RequestNo));
     }
 
     private void ScanNewBinEdit_ClickButtonEvent(object sender, MouseEventArgs e)
@@ -1085,18 +1085,37 @@ public class PickRackOperation : XtraUserControl
         // ShowAllComplete; otherwise the current bin is rebound.
         if (isAllComplete)
         {
-            UIService.Send(MessageType.DELIVERY_BIN_CREATE_NEW_BIN,
+            UIService.Send(MessageType.OPERATION_COMPLETE_BIN_BAR_CODE,
                 new ScanBinRequest(scanBinData.RemoveBin));
         }
         else
         {
-            UIService.Send(MessageType.DELIVERY_BIN_BIND_BIN,
+            UIService.Send(MessageType.OPERATION_BIND_BIN,
                 new ScanBinRequest(receiveOperationResult.binId));
         }
     }
 
+    /// <summary>
+    /// Opens the bin dialog for this mode with fresh bin data, replacing one that is still open:
+    /// the complete-bin dialog when bins are created automatically, the new-bin dialog otherwise.
+    /// </summary>
     private void ShowScanNewBinEdit(bool complete = false, bool showClose = false, bool changBin = false)
     {
+        if (UISystem.IsDeliveryAutoCreateBin())
+        {
+            if (scanCompleteBin != null) scanCompleteBin.CloseDialog();
+            scanCompleteBin = new ScanCompleteBin();
+            scanCompleteBin.Tag = CreateScanBinData(complete, showClose, changBin);
+            scanCompleteBin.Show(FindForm());
+        }
+        else
+        {
+            if (scanNewBinEdit != null) scanNewBinEdit.CloseDialog();
+            scanNewBinEdit = new ScanNewBinEdit();
+            scanNewBinEdit.ClickButtonEvent += ScanNewBinEdit_ClickButtonEvent;
+            scanNewBinEdit.Tag = CreateScanBinData(complete, showClose, changBin);
+            scanNewBinEdit.Show(FindForm());
+        }
     }
 
     /// <summary>
@@ -1155,7 +1174,7 @@ public class PickRackOperation : XtraUserControl
             status = "RUNNING";
         }
 
-        UIService.Send(MessageType.DELIVERY_UPDATE_OPERATION_STATUS, new UpdateOperationStatusRequest(status));
+        UIService.Send(MessageType.UPDATE_OPERATION_STATUS, new UpdateOperationStatusRequest(status));
     }
 
 
@@ -1174,7 +1193,7 @@ public class PickRackOperation : XtraUserControl
 
     private void simpleButton4_MouseClick(object sender, MouseEventArgs e)
     {
-        UIService.Send(MessageType.DELIVERY_AUTO_COMPLETE_ORDER, new StationGroupIdRequest());
+        UIService.Send(MessageType.OPERATION_STATION_GROUP_AUTO_COMPLETE_ORDERS, new StationGroupIdRequest());
     }
 
     private void simpleOrderComplete_MouseClick(object sender, MouseEventArgs e)
@@ -1186,7 +1205,7 @@ public class PickRackOperation : XtraUserControl
             status = "RUNNING";
         }
 
-        UIService.Send(MessageType.DELIVERY_ORDER_CMPLETE_PAUSE, new UpdateOperationStatusRequest(status));
+        UIService.Send(MessageType.UPDATE_OPERATION_ORDER_STATUS, new UpdateOperationStatusRequest(status));
     }
 
     protected override void Dispose(bool disposing)

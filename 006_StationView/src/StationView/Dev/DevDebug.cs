@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using StationUtility;
 using StationUtility.DataPack;
 using StationUtility.DataPack.Rack;
-using StationUtility.Network;
 using StationView.Sys;
 using System;
 using System.Collections.Generic;
@@ -19,7 +18,7 @@ namespace StationView.Dev
         {
             InitializeComponent();
 
-            StationService.UIService.Register(MessageType.OperationApiResult, ReceiveOperationApiResultEvent);
+            StationService.UIService.Register(MessageType.GET_RACK_SIDE_CONTAINER, ReceiveOperationApiResultEvent);
             padLayoutControl1.PodBoxClickEvent += PadLayoutControl1_PodBoxClickEvent;
 
         }
@@ -57,7 +56,7 @@ namespace StationView.Dev
             var rackface=this.textEdit2.Text;
             // Sends under the same message type the constructor registers for results, with both
             // text fields passed unchecked.
-            StationService.UIService.Send(MessageType.OperationApiResult,new RackRequest()
+            StationService.UIService.Send(MessageType.GET_RACK_SIDE_CONTAINER,new RackRequest()
             {
                 Rackface=rackface,
                 RackId=rackId

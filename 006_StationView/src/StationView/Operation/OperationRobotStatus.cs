@@ -41,30 +41,30 @@ namespace StationView.Operation
 
         private void InitializeLanguage()
         {
-            MLang.Update(labelControl1, LanguageKey.RobotOperation);
+            MLang.Update(labelControl1, LanguageKey.OPERATION_ROBOT_STATUS_TITLE);
         }
 
         private void OperationStatus1_RobotTaskCompleteEvent(object sender, EventArgs e)
         {
-            // Receive and Auto tasks go to the receive screen, Delivery and Anton to the delivery
-            // screen, ShutRoom and Charge to the shut-room screen. Any other task type leaves this
-            // screen open and the timer running.
-            if (StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.Auto || StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.Receive)
+            // RECEIVE and AUTO_RECEIVE tasks go to the receive screen, DELIVERY and AUTO_DELIVERY to
+            // the delivery screen, CYCLE_COUNT and AUTO_CYCLE_COUNT to the cycle screen. Any other
+            // task type leaves this screen open and the timer running.
+            if (StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.AUTO_RECEIVE || StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.RECEIVE)
             {
                 StationService.UIService.NavToMenu(MenuType.OPERATION_RECEIVE);
                 logs.Write("OperationStatus1_RobotTaskCompleteEvent", "MenuType.OPERATION_RECEIVE");
                 timerSpan.Stop();
             }
-            else if (StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.Anton || StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.Delivery)
+            else if (StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.AUTO_DELIVERY || StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.DELIVERY)
             {
                 StationService.UIService.NavToMenu(MenuType.OPERATION_DELIVERY);
                 logs.Write("OperationStatus1_RobotTaskCompleteEvent", "MenuType.OPERATION_DELIVERY");
                 timerSpan.Stop();
             }
-            else if (StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.ShutRoom || StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.Charge)
+            else if (StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.CYCLE_COUNT || StationSession.GlobalSession.Int().TaskType == StationSession.TaskType.AUTO_CYCLE_COUNT)
             {
-                StationService.UIService.NavToMenu(MenuType.OPERATION_SHUTROOM);
-                logs.Write("OperationStatus1_RobotTaskCompleteEvent", "MenuType.OPERATION_DELIVERY");
+                StationService.UIService.NavToMenu(MenuType.OPERATION_CYCLE);
+                logs.Write("OperationStatus1_RobotTaskCompleteEvent", "MenuType.OPERATION_CYCLE");
                 timerSpan.Stop();
             }
         }
@@ -98,7 +98,7 @@ namespace StationView.Operation
 
         private void simpleButton1_MouseClick(object sender, MouseEventArgs e)
         {
-            StationService.UIService.NavToMenu(MenuType.THREEBIN_OPERATON, new DeliveryOperationFlag(true));
+            StationService.UIService.NavToMenu(MenuType.OPERATION_DELIVERY, new DeliveryOperationFlag(true));
         }
 
         private void OperationRobotStatus_Load(object sender, EventArgs e)

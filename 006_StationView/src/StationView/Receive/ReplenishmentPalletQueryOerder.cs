@@ -25,7 +25,7 @@ namespace StationView.Receive
         /// </summary>
         private void RegisterEvent()
         {
-            UIService.Register(MessageType.StationReturnOperationResult, ReceiveOperationScanResultEvent);
+            UIService.Register(MessageType.OPERATION_RECEIVE_SCAN_BARCODE, ReceiveOperationScanResultEvent);
             this.enterMemo1.EnterKeyDown += EnterMemo1_EnterKeyDown;
         }
 
@@ -37,7 +37,7 @@ namespace StationView.Receive
         }
 
         /// <summary>
-        /// <see cref="MessageType.StationReturnOperationResult" /> 的回調函數
+        /// <see cref="MessageType.OPERATION_RECEIVE_SCAN_BARCODE" /> 的回調函數
         /// </summary>
         /// <param name="obj"></param>
         private void ReceiveOperationScanResultEvent(MessageResult obj)
@@ -53,7 +53,7 @@ namespace StationView.Receive
             string errmsg = obj.data.ToString();
             // The submit-finish message is sent before the alert, for both success and error
             // results.
-            UIService.Send(MessageType.StationReturnSubmitFinish, new StationGroupIdRequest());
+            UIService.Send(MessageType.OPERATION_RECEIVE_COMPLETE_CONFIRM, new StationGroupIdRequest());
             // Only the exact text "SUCCESS" counts as success; any other text is shown as the
             // error message.
             if (errmsg == "SUCCESS")
@@ -72,10 +72,10 @@ namespace StationView.Receive
         {
             // Tag must already hold an OperationReceiveInfoResult before this is called.
             OperationReceiveInfoResult result = Tag as OperationReceiveInfoResult;
-            MLang.Update(labelControl2, LanguageKey.HeadNoCode, result.RequestNo);
-            MLang.Update(labelControl3, LanguageKey.NewPalletNo, " ");
-            MLang.Update(labelControl1, LanguageKey.PleaseScanPalletCode);
-            MLang.Update(simpleButton1, LanguageKey.Enter);
+            MLang.Update(labelControl2, LanguageKey.RECEIVE_OPERATION_ORDER_NO, result.RequestNo);
+            MLang.Update(labelControl3, LanguageKey.NEW_PALLET_NO, " ");
+            MLang.Update(labelControl1, LanguageKey.OPERATION_RECEIVE_SCAN_PRODUCT_BARCODE);
+            MLang.Update(simpleButton1, LanguageKey.OPERATION_RECEIVE_QUERY_SUBMIT);
             this.enterMemo1.EditText = "";
             this.enterMemo1.Focus();
         }
@@ -90,7 +90,7 @@ namespace StationView.Receive
                 return;
             }
             OperationReceiveScanRequest request = new OperationReceiveScanRequest(barcode);
-            UIService.Send(MessageType.StationReturnOperationResult, request);
+            UIService.Send(MessageType.OPERATION_RECEIVE_SCAN_BARCODE, request);
         }
 
         private void labelControl2_MouseClick(object sender, MouseEventArgs e)

@@ -50,7 +50,7 @@ namespace StationView.Sys
             // The Screen folder under Resources must already exist; a new GUID per capture keeps
             // earlier files from being overwritten.
             string path = $"{ResourcesPath}{"Screen"}\\{Guid.NewGuid().ToString()}.jpeg";
-            srcImage.Save(path);
+            srcImage.Save(path.Replace('\\', '/'), System.Drawing.Imaging.ImageFormat.Jpeg);
         }
 
 
