@@ -1,6 +1,8 @@
-using StationService;
-using StationUtility.Config;
+using DevExpress.XtraEditors;
+using Newtonsoft.Json.Linq;
+using StationSession;
 using System.Diagnostics;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace StationUI.Tests
@@ -28,6 +30,13 @@ namespace StationUI.Tests
                 ui.Start();
                 WaitFor(() => Application.OpenForms.OfType<MainForm>().Any(f => f.IsHandleCreated), "the main window", onUi: false);
                 mainForm = Application.OpenForms.OfType<MainForm>().First();
+                AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+                {
+                    Ui(Application.ExitThread);
+                    ui.Join(10000);
+                    StopServer();
+                };
+                LogIn();
                 return mainForm;
             }
         }
@@ -49,7 +58,7 @@ namespace StationUI.Tests
         /// <summary>
         /// Starts the WMS stand-in on the port of the tests' config and waits until it listens.
         /// </summary>
-        private static void StartServer()
+        public static void StartServer()
         {
             string dll = Path.GetFullPath(Path.Combine(BaseDirectory, "../../../../stubs/WmsServer/bin/Debug/net10.0/WmsServer.dll"));
             server = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" {SystemPort()}")
@@ -62,6 +71,34 @@ namespace StationUI.Tests
             while ((line = server.StandardOutput.ReadLine()) != null && !line.Contains("listening")) { }
             if (line == null) throw new InvalidOperationException("the WMS stand-in did not start");
         }
+
+        public static void StopServer()
+        {
+            server.StandardInput.Close();
+            server.WaitForExit(10000);
+        }
+
+        /// <summary>
+        /// Logs in as an operator would, through the login view that the program opened.
+        /// </summary>
+        public static void LogIn()
+        {
+            WaitFor(() => Application.OpenForms.OfType<LoginView>().Any(f => f.Visible), "the login view");
+            Ui(() =>
+            {
+                var view = Application.OpenForms.OfType<LoginView>().First();
+                var edits = Find<TextEdit>(view).ToList();
+                edits[0].Text = "admin";
+                edits[1].Text = "123456";
+                Click(Find<SimpleButton>(view).First());
+            });
+            WaitFor(() => GlobalSession.IN.IsLogin && !Application.OpenForms.OfType<LoginView>().Any(), "the login");
+        }
+
+        /// <summary>
+        /// The server's view of its state (current order, counts, statuses, token, clients).
+        /// </summary>
+        public static JObject State() => JObject.Parse(Control("state"));
 
         private static string SystemPort() => System.Configuration.ConfigurationManager.AppSettings["ServerPort"];
 
@@ -90,6 +127,41 @@ namespace StationUI.Tests
                 if (watch.ElapsedMilliseconds > milliseconds) throw new TimeoutException("waited for " + what);
                 Thread.Sleep(50);
             }
+        }
+
+        /// <summary>
+        /// A click as the mouse makes it: Click, then MouseClick.
+        /// </summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
+        }
+
+        /// <summary>
+        /// Clicks without waiting, for a click that opens a modal dialog.
+        /// </summary>
+        public static void ClickLater(Control control) => mainForm.BeginInvoke(new Action(() => Click(control)));
+
+        public static T OpenForm<T>() where T : Form
+        {
+            WaitFor(() => Application.OpenForms.OfType<T>().Any(f => f.Visible), typeof(T).Name);
+            return Ui(() => Application.OpenForms.OfType<T>().First(f => f.Visible));
+        }
+
+        /// <summary>
+        /// The texts of the alert windows open now.
+        /// </summary>
+        public static List<string> Alerts() => Ui(() => Application.OpenForms.Cast<Form>()
+            .Where(f => f.GetType().Name == "AlertForm").SelectMany(f => Find<LabelControl>(f)).Select(l => l.Text).ToList());
+
+        /// <summary>
+        /// The screen shown in the main window's content area.
+        /// </summary>
+        public static T Screen<T>() where T : Control
+        {
+            WaitFor(() => Find<T>(mainForm).Any(), typeof(T).Name);
+            return Ui(() => Find<T>(mainForm).First());
         }
 
         /// <summary>

@@ -79,7 +79,7 @@ namespace StationUI
             maskCloseButton = new SimpleButton { Dock = DockStyle.Top, Height = 48 };
             maskCloseButton.Click += (s, e) => UIService.HideMask();
             maskPanel.Controls.Add(maskCloseButton);
-            stateLabel = new LabelControl { Dock = DockStyle.Right, Width = 360 };
+            stateLabel = new LabelControl { Name = "stateLabel", Dock = DockStyle.Right, Width = 360 };
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Fill };
             AddMenuButton(buttons, LanguageKey.MENU_PICK, () => NavToMenu(MenuType.OPERATION_DELIVERY));
             AddMenuButton(buttons, LanguageKey.MENU_BOTSTATUS, () => NavToMenu(MenuType.BOT_STATUS));

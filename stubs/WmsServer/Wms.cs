@@ -90,7 +90,6 @@ public class Client
 {
     public string Name;
     public string Menu;
-    public string LastFace;
 }
 
 public class Wms
@@ -156,7 +155,7 @@ public class Wms
         switch (type)
         {
             case "HEARTBEAT":
-                if (S(data, "CurrentMenuType") != c.Menu) { c.Menu = S(data, "CurrentMenuType"); c.LastFace = null; }
+                c.Menu = S(data, "CurrentMenuType");
                 answer = new
                 {
                     CurrentTime = Now, d.TaskType, PauseStatus = pauseStatus, OrderStatus = orderStatus, d.Maintenance,
@@ -192,7 +191,7 @@ public class Wms
                 answer = d.LayerColors;
                 break;
             case "OPERATION_DELIVERY_INFO":
-                answer = Info(c, extra);
+                answer = Info(extra);
                 break;
             case "OPERATION_BIN_LIST":
                 answer = BinList();
@@ -281,16 +280,15 @@ public class Wms
         if (++robotPolls >= d.RobotArrivePolls) { faceAtStation = Face(o); robotPolls = 0; }
     }
 
-    object Info(Client c, List<JsonObject> extra)
+    object Info(List<JsonObject> extra)
     {
         Poll();
         var o = Current;
         var u = Unconfirmed;
         bool arrived = Arrived(o);
-        if (arrived && c.LastFace != Face(o))
+        if (arrived)
         {
-            // An order on a rack face this client has not drawn yet: send the face's layout and the bins.
-            c.LastFace = Face(o);
+            // The rack face of the order is at the station: send its layout and the bins, as the rack's arrival does.
             extra.Add(Msg("OPERATION_DELIVERY_POD_LAYOUT", null, "200", Boxes(o.PodSide)));
             extra.Add(Msg("OPERATION_BIN_LIST", null, "200", BinList()));
         }
