@@ -139,9 +139,9 @@ namespace StationUI.Tests
         }
 
         /// <summary>
-        /// Clicks without waiting, for a click that opens a modal dialog.
+        /// Clicks without waiting, for a click that opens a modal dialog; the result completes when the dialog has closed.
         /// </summary>
-        public static void ClickLater(Control control) => mainForm.BeginInvoke(new Action(() => Click(control)));
+        public static IAsyncResult ClickLater(Control control) => mainForm.BeginInvoke(new Action(() => Click(control)));
 
         public static T OpenForm<T>() where T : Form
         {

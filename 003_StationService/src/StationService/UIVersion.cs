@@ -69,7 +69,7 @@ namespace StationService
                         {
                             if (!item.FileName.Equals("update.txt"))
                             {
-                                _versions.Add(item.FileName, item.FileSize);
+                                _versions[item.FileName] = item.FileSize;
                                 string from = string.Format("{0}/{1}", str, item.FileName);
 
                                 FileInfo info = new FileInfo(from);

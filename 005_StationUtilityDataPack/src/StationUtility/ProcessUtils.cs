@@ -15,9 +15,11 @@ namespace StationUtility
         public static void CallUpdate(string fileName, List<string> args)
         {
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
-            string arguments = string.Join(" ", args.Select(a => "\"" + a?.Replace("\"", "\\\"") + "\""));
+            bool mono = Type.GetType("Mono.Runtime") != null;
+            // Mono splits the arguments by shell rules, where a backslash inside quotes escapes the next one.
+            string arguments = string.Join(" ", args.Select(a => "\"" + (mono ? a?.Replace("\\", "\\\\") : a)?.Replace("\"", "\\\"") + "\""));
             ProcessStartInfo info = new ProcessStartInfo(path, arguments) { UseShellExecute = false };
-            if (Type.GetType("Mono.Runtime") != null && path.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))
+            if (mono && path.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))
             {
                 info = new ProcessStartInfo("mono", "\"" + path + "\" " + arguments) { UseShellExecute = false };
             }

@@ -1,0 +1,104 @@
+using DevExpress.XtraEditors;
+using Newtonsoft.Json.Linq;
+using StationService;
+using StationUtility.Common;
+using StationView.Delivery;
+using System.Windows.Forms;
+using Xunit;
+using static StationUI.Tests.TestHost;
+
+namespace StationUI.Tests
+{
+    /// <summary>
+    /// The delivery screen's rules: the quantity entered, the bin that completes an order, and the bin dialog's data.
+    /// </summary>
+    public class DeliveryRulesTests
+    {
+        private static PickRackOperation OpenDelivery(out JToken order)
+        {
+            Ui(() => UIService.NavToMenu(MenuType.OPERATION_DELIVERY));
+            var screen = Screen<PickRackOperation>();
+            string requestNo = (string)State()["CurrentOrder"];
+            WaitFor(() => Find<LabelControl>(screen).Any(l => l.Text.Contains(requestNo)) && Bins(screen).Any(), "the order and its bins");
+            order = Order(requestNo);
+            return screen;
+        }
+
+        private static JToken Order(string requestNo) => State()["Orders"].First(o => (string)o["RequestNo"] == requestNo);
+
+        private static List<SimpleButton> Bins(PickRackOperation screen) =>
+            Ui(() => Find<SimpleButton>(Find<PanelControl>(screen).First(p => p.Name == "panelControl10")).ToList());
+
+        private static void EnterQty(PickRackOperation screen, string text, string unit)
+        {
+            var shown = ClickLater(Ui(() => Find<SimpleButton>(screen).First(b => b.Name == "simpleButton2")));
+            var dialog = OpenForm<DeliveryInputQty>();
+            Ui(() =>
+            {
+                dialog.textEdit1.Text = text;
+                dialog.textEdit1.EditValue = unit;
+                Click(Find<SimpleButton>(dialog).First(b => b.Name == "simpleButton1"));
+            });
+            shown.AsyncWaitHandle.WaitOne(15000);
+        }
+
+        [Fact]
+        public void QuantityCountsCasesIsCappedAtTheUsableQuantityAndOnlyTheOrdersBinCompletesIt()
+        {
+            Start();
+            var screen = OpenDelivery(out var order);
+            string requestNo = (string)order["RequestNo"];
+            int scanned = (int)order["Scanned"];
+            int perCase = (int)JObject.Parse(File.ReadAllText(Path.Combine(BaseDirectory, "../../../../stubs/WmsServer/data.json")))["Orders"]
+                .First(o => (string)o["RequestNo"] == requestNo)["CanPerCase"];
+
+            EnterQty(screen, "1", "1");
+            WaitFor(() => (int)Order(requestNo)["Scanned"] == scanned + perCase, "one case counted in items", onUi: false);
+
+            EnterQty(screen, "x1", "0");
+            WaitFor(() => Alerts().Any(a => a.Contains("format")), "the warning for a non-number");
+            Assert.Equal(scanned + perCase, (int)Order(requestNo)["Scanned"]);
+
+            EnterQty(screen, "1000", "0");
+            WaitFor(() => (string)State()["UnconfirmedOrder"] == requestNo, "the order picked up to its usable quantity", onUi: false);
+            Assert.Equal((int)order["UsableQty"], (int)Order(requestNo)["Scanned"]);
+
+            string bin = order["BinId"].ToString();
+            Ui(() => Bins(screen).Where(b => b.Text != bin).ToList().ForEach(Click));
+            Thread.Sleep(1000);
+            Assert.Equal(requestNo, (string)State()["UnconfirmedOrder"]);
+            Control("push", "{\"messageType\":\"OPERATION_DELIVERY_ETAG_COMPLETE\"}");
+            WaitFor(() => (string)State()["CurrentOrder"] != requestNo, "the order completed at its bin", onUi: false);
+        }
+
+        [Fact]
+        public void TheBinDialogShowsTheCompletedOrderTheNextOrderOrTheFirstBin()
+        {
+            Start();
+            OpenDelivery(out var order);
+            string requestNo = (string)order["RequestNo"];
+            int bin = (int)order["BinId"];
+
+            ScanBinData Dialog(string scanResult)
+            {
+                Control("push", "{\"messageType\":\"OPERATION_DELIVERY_ENTER_QTY\",\"data\":" + scanResult + "}");
+                WaitFor(() => Application.OpenForms.OfType<ScanNewBinEdit>().Any(f => f.Visible), "the bin dialog");
+                return Ui(() =>
+                {
+                    var dialog = Application.OpenForms.OfType<ScanNewBinEdit>().First(f => f.Visible);
+                    dialog.CloseDialog();
+                    return (ScanBinData)dialog.Tag;
+                });
+            }
+
+            var end = Dialog("{\"ResultCode\":18,\"PodId\":11,\"CompleteOrder\":\"" + requestNo + "\",\"CompleteBin\":3}");
+            Assert.Equal(("End", requestNo, 3, "COMPLETE"), (end.BinMessageType, end.OrderNo, end.RemoveBin, end.OrderStatus));
+
+            var process = Dialog("{\"ResultCode\":18,\"PodId\":11,\"CompleteOrder\":\"SO-1-2-3\",\"CompleteBin\":4}");
+            Assert.Equal(("Process", requestNo, bin, 4), (process.BinMessageType, process.OrderNo, process.NewBin, process.RemoveBin));
+
+            var first = Dialog("{\"ResultCode\":18,\"PodId\":11,\"AllComplete\":1}");
+            Assert.Equal(("First", requestNo, bin, "NO_BIN"), (first.BinMessageType, first.OrderNo, first.NewBin, first.OrderStatus));
+        }
+    }
+}
