@@ -6,12 +6,16 @@ namespace StationUI.Tests
 {
     public class LanguageTests
     {
+        /// <summary>
+        /// The start loads Language/setting.xml's language file; its text comes before the resources and defaults
+        /// (the Chinese default of WARNING).
+        /// </summary>
         [Fact]
-        public void LookupFallsBackFromXmlToResourcesToDefaultsToKey()
+        public void LookupTakesTheLanguageFileOfTheSettingFirst()
         {
             TestHost.Start();
-            LanguageXml.TempLanguage["REFRESH"] = "From file";
-            Assert.Equal("From file", MultiLanguage.GetString(LanguageKey.REFRESH));
+            Assert.Equal("Warning", MultiLanguage.GetString(LanguageKey.WARNING));
+            Assert.Equal("Warning", MultiLanguage.GetString("WARNING"));
         }
     }
 }
