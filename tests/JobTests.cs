@@ -42,6 +42,8 @@ namespace StationUI.Tests
             WaitFor(() => StateText() != Address, "the offline state");
             StartServer();
             WaitFor(() => StateText() == Address, "the reconnect");
+            var heartbeat = GlobalSession.IN.Heartbeat;
+            WaitFor(() => GlobalSession.IN.Heartbeat != heartbeat, "a heartbeat after the device start");
             Push("{\"messageType\":\"HEARTBEAT\",\"result\":\"403\"}");
             LogIn();
         }

@@ -22,20 +22,28 @@ namespace StationUtility
 
         private void Download(object state)
         {
-            MemoryStream stream;
             try
             {
-                using (WebClient client = new WebClient())
+                MemoryStream stream;
+                try
                 {
-                    stream = new MemoryStream(client.DownloadData(state.ToString()));
+                    using (WebClient client = new WebClient())
+                    {
+                        stream = new MemoryStream(client.DownloadData(state.ToString()));
+                    }
                 }
+                catch (Exception e)
+                {
+                    if (ApiErrorEvent != null) ApiErrorEvent(e.Message);
+                    return;
+                }
+                if (ApiResultEvent != null) ApiResultEvent(stream);
             }
             catch (Exception e)
             {
-                if (ApiErrorEvent != null) ApiErrorEvent(e.Message);
-                return;
+                // A handler failing on this worker thread (its screen closed meanwhile) ends this download only.
+                Logs.WriteLog(e.ToString());
             }
-            if (ApiResultEvent != null) ApiResultEvent(stream);
         }
     }
 }

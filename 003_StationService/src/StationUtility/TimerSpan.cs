@@ -38,6 +38,11 @@ namespace StationUtility
             {
                 if (ApiResultEvent != null) ApiResultEvent(DateTime.Now);
             }
+            catch (Exception e)
+            {
+                // A handler failing on this worker thread (its screen closed meanwhile) ends this tick only.
+                Logs.WriteLog(e.ToString());
+            }
             finally
             {
                 lock (locker)
