@@ -78,14 +78,16 @@ namespace StationUI.Tests
             OpenDelivery(out var order);
             string requestNo = (string)order["RequestNo"];
             int bin = (int)order["BinId"];
+            Thread.Sleep(1000); // a bin dialog still due from an earlier order opens before these
 
             ScanBinData Dialog(string scanResult)
             {
+                var earlier = Ui(() => Application.OpenForms.OfType<ScanNewBinEdit>().ToList());
                 Control("push", "{\"messageType\":\"OPERATION_DELIVERY_ENTER_QTY\",\"data\":" + scanResult + "}");
-                WaitFor(() => Application.OpenForms.OfType<ScanNewBinEdit>().Any(f => f.Visible), "the bin dialog");
+                WaitFor(() => Application.OpenForms.OfType<ScanNewBinEdit>().Any(f => f.Visible && !earlier.Contains(f)), "the bin dialog");
                 return Ui(() =>
                 {
-                    var dialog = Application.OpenForms.OfType<ScanNewBinEdit>().First(f => f.Visible);
+                    var dialog = Application.OpenForms.OfType<ScanNewBinEdit>().First(f => f.Visible && !earlier.Contains(f));
                     dialog.CloseDialog();
                     return (ScanBinData)dialog.Tag;
                 });
