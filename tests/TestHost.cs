@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using Newtonsoft.Json.Linq;
+using StationService;
 using StationSession;
 using System.Diagnostics;
 using System.Reflection;
@@ -32,9 +33,11 @@ namespace StationUI.Tests
                 mainForm = Application.OpenForms.OfType<MainForm>().First();
                 AppDomain.CurrentDomain.DomainUnload += (s, e) =>
                 {
+                    // No message may wait on the UI thread once it has ended: close the socket and the server first.
+                    UIService.SocketService.wSocketClient.Close();
+                    StopServer();
                     Ui(Application.ExitThread);
                     ui.Join(10000);
-                    StopServer();
                 };
                 LogIn();
                 return mainForm;
