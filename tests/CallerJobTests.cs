@@ -111,10 +111,11 @@ namespace StationUI.Tests
             }
             finally
             {
-                UIService.SocketService.wSocketClient.Close();
-                station.wSocketClient.Close();
                 Ui(() =>
                 {
+                    // On the UI thread, so the heartbeat timer reopens neither socket in between.
+                    UIService.SocketService.wSocketClient.Close();
+                    station.wSocketClient.Close();
                     UIService.Register(form);
                     UIService.ConnectInit();
                 });
