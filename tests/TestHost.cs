@@ -31,9 +31,10 @@ namespace StationUI.Tests
                 ui.Start();
                 WaitFor(() => Application.OpenForms.OfType<MainForm>().Any(f => f.IsHandleCreated), "the main window", onUi: false);
                 mainForm = Application.OpenForms.OfType<MainForm>().First();
-                AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+                AppDomain.CurrentDomain.ProcessExit += (s, e) =>
                 {
-                    // No message may wait on the UI thread once it has ended: close the socket and the server first.
+                    // The UI thread ends before the runner's process does; no message may wait on it by then, so the
+                    // socket and the server close first.
                     UIService.SocketService.wSocketClient.Close();
                     StopServer();
                     Ui(Application.ExitThread);
@@ -42,20 +43,6 @@ namespace StationUI.Tests
                 LogIn();
                 return mainForm;
             }
-        }
-
-        /// <summary>
-        /// xunit's AppDomain under Mono has no separator at the end of BaseDirectory, unlike StationUI.exe's, and the
-        /// code appends file names to it directly (Language\setting.xml): add it, through Mono's own setup object,
-        /// when the test assembly loads, since Mono may run a class's static initializer as soon as a test method
-        /// naming it is compiled.
-        /// </summary>
-        [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void EndBaseDirectoryWithSeparator()
-        {
-            if (BaseDirectory.EndsWith(Path.DirectorySeparatorChar.ToString())) return;
-            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
-            setup.ApplicationBase = BaseDirectory + Path.DirectorySeparatorChar;
         }
 
         /// <summary>
@@ -86,16 +73,28 @@ namespace StationUI.Tests
         /// </summary>
         public static void LogIn()
         {
-            WaitFor(() => Application.OpenForms.OfType<LoginView>().Any(f => f.Visible), "the login view");
-            Ui(() =>
+            var watch = Stopwatch.StartNew();
+            while (true)
             {
-                var view = Application.OpenForms.OfType<LoginView>().First();
-                var edits = Find<TextEdit>(view).ToList();
-                edits[0].Text = "admin";
-                edits[1].Text = "123456";
-                Click(Find<SimpleButton>(view).First());
-            });
-            WaitFor(() => GlobalSession.IN.IsLogin && !Application.OpenForms.OfType<LoginView>().Any(), "the login");
+                WaitFor(() => Application.OpenForms.OfType<LoginView>().Any(f => f.Visible), "the login view");
+                Ui(() =>
+                {
+                    var view = Application.OpenForms.OfType<LoginView>().First(f => f.Visible);
+                    var edits = Find<TextEdit>(view).ToList();
+                    edits[0].Text = "admin";
+                    edits[1].Text = "123456";
+                    Click(Find<SimpleButton>(view).First());
+                });
+                try
+                {
+                    WaitFor(() => GlobalSession.IN.IsLogin && !Application.OpenForms.OfType<LoginView>().Any(), "the login", 5000);
+                    return;
+                }
+                catch (TimeoutException) when (watch.ElapsedMilliseconds < 30000)
+                {
+                    // A 403 to a request sent with the old token opened the login view again.
+                }
+            }
         }
 
         /// <summary>
@@ -173,13 +172,4 @@ namespace StationUI.Tests
         public static IEnumerable<T> Find<T>(Control parent) where T : Control =>
             parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : Enumerable.Empty<T>()).Concat(Find<T>(c)));
     }
-}
-
-namespace System.Runtime.CompilerServices
-{
-    /// <summary>
-    /// net48 lacks it; the compiler needs only its name.
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Method)]
-    internal sealed class ModuleInitializerAttribute : Attribute { }
 }

@@ -211,7 +211,8 @@ namespace StationUI
         {
             OnUi(() =>
             {
-                loginView?.Close();
+                // One login view at a time: further 403 answers keep the one the operator is typing in.
+                if (loginView != null && !loginView.IsDisposed) return;
                 loginView = new LoginView(role ?? new DeviceRoleLogin { accountLogin = true });
                 loginView.Show(this);
             });
