@@ -135,6 +135,8 @@ static async Task Write(HttpListenerContext ctx, int status, string type, object
     ctx.Response.StatusCode = status;
     ctx.Response.ContentType = type;
     ctx.Response.ContentLength64 = bytes.Length;
+    // One request a connection: a client never reuses a connection that the listener is closing.
+    ctx.Response.KeepAlive = false;
     await ctx.Response.OutputStream.WriteAsync(bytes);
     ctx.Response.Close();
 }
