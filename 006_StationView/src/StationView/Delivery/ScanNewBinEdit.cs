@@ -23,10 +23,21 @@ namespace StationView.Delivery
         private SimpleButton simpleButton1;
         private SimpleButton simpleButton2;
         private IContainer components = null;
+        private readonly LanguageKey statusKey, positionKey;
 
-        public ScanNewBinEdit()
+        public ScanNewBinEdit() : this(LanguageKey.OPERATION_SCAN_NEW_BIN_ORDER_STATUS, LanguageKey.OPERATION_SCAN_NEW_BIN_AT_POSITION, true)
         {
+        }
+
+        /// <summary>
+        /// A dialog of the same shape with its own status and position texts, with or without the NEW BIN button.
+        /// </summary>
+        protected ScanNewBinEdit(LanguageKey statusKey, LanguageKey positionKey, bool newBinButton)
+        {
+            this.statusKey = statusKey;
+            this.positionKey = positionKey;
             InitializeComponent();
+            if (!newBinButton) panelControl1.Controls.Remove(simpleButton1);
         }
 
         public event MouseEventHandler ClickButtonEvent;
@@ -46,7 +57,7 @@ namespace StationView.Delivery
             MLang.Update(simpleButton2, LanguageKey.OPERATION_SCAN_NEW_COMPLETE);
             ScanBinData data = Tag as ScanBinData;
             MLang.Update(labelControl1, LanguageKey.OPERATION_SCAN_NEW_BIN_ORDER, data.OrderNo);
-            MLang.Update(labelControl2, LanguageKey.OPERATION_SCAN_NEW_BIN_ORDER_STATUS, data.OrderStatus);
+            MLang.Update(labelControl2, statusKey, data.OrderStatus);
             // "First" has no bin to remove and "End" no new bin; "Process" and "Change" have both.
             if (data.BinMessageType == "First")
                 labelControl3.Text = " ";
@@ -55,7 +66,7 @@ namespace StationView.Delivery
             if (data.BinMessageType == "End")
                 labelControl4.Text = " ";
             else
-                MLang.Update(labelControl4, LanguageKey.OPERATION_SCAN_NEW_BIN_AT_POSITION, data.NewBin);
+                MLang.Update(labelControl4, positionKey, data.NewBin);
         }
 
         private void simpleButton1_MouseClick(object sender, MouseEventArgs e)
