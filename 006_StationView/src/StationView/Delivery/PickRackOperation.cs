@@ -132,13 +132,13 @@ public class PickRackOperation : XtraUserControl
     private DevExpress.XtraLayout.SimpleLabelItem simpleLabelItem1;
 
     /// <summary>
-    /// Controls must exist before the message handlers are registered, because a reply can arrive
-    /// and touch labels and buttons as soon as it is registered.
+    /// The message handlers are registered on Load, once the screen has its handle: a reply can
+    /// arrive on the socket's task as soon as a handler is registered, and only a control with a
+    /// handle sees InvokeRequired there and moves the call onto the UI thread.
     /// </summary>
     public PickRackOperation()
     {
         InitializeComponent();
-        RegisterEvent();
         InitializeOther();
     }
 
@@ -505,10 +505,12 @@ public class PickRackOperation : XtraUserControl
     }
 
     /// <summary>
-    /// First fetch of the current order; later fetches come from timer1 and the reply handlers.
+    /// Registers the handlers, then the first fetch of the current order; later fetches come from
+    /// timer1 and the reply handlers.
     /// </summary>
     private void PickPalletOperation_Load(object sender, EventArgs e)
     {
+        RegisterEvent();
         UIService.Send(MessageType.OPERATION_DELIVERY_INFO, new StationGroupIdRequest());
     }
 

@@ -26,7 +26,8 @@ namespace StationView.Operation
         public OperationStatus()
         {
             InitializeComponent();
-            UIService.Register(MessageType.OPERATION_ROBOT_STATUS, RobotStatusApiResultEvent);
+            // Registered once the control has its handle, so that a reply on the socket's task is moved onto the UI thread.
+            Load += (s, e) => UIService.Register(MessageType.OPERATION_ROBOT_STATUS, RobotStatusApiResultEvent);
         }
 
         /// <summary>
