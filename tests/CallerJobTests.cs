@@ -50,9 +50,10 @@ namespace StationUI.Tests
             Action<MessageResult> handler = r => calls.Add(r.msgId);
             messages.Registers(MessageType.SYSTEM, handler);
             messages.Registers(MessageType.SYSTEM, handler);
+            messages.Registers(MessageType.SYSTEM, r => calls.Add("other " + r.msgId));
             messages.Registers(MessageType.HEARTBEAT, r => calls.Add("heartbeat"));
             messages.Execution(new MessageResult { messageType = MessageType.SYSTEM, msgId = "m1" });
-            Assert.Equal(new[] { "m1" }, calls);
+            Assert.Equal(new[] { "m1", "other m1" }, calls);
         }
 
         [Fact]

@@ -32,9 +32,10 @@ namespace StationUI.Tests
             events.Register(MessageType.SYSTEM, r => calls.Add("replaced"));
             events.Register(MessageType.SYSTEM, r => calls.Add("single " + r.msgId));
             events.Registers(MessageType.SYSTEM, r => calls.Add("list " + r.msgId));
+            events.Registers(MessageType.SYSTEM, r => calls.Add("second list " + r.msgId));
             events.Register(MessageType.HEARTBEAT, r => calls.Add("other type"));
             events.Execution(new MessageResult { messageType = MessageType.SYSTEM, result = "SUCCESS", msgId = "m1" });
-            Assert.Equal(new[] { "single m1", "list m1" }, calls);
+            Assert.Equal(new[] { "single m1", "list m1", "second list m1" }, calls);
         }
 
         [Theory]

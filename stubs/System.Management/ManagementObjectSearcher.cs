@@ -9,7 +9,7 @@ using System.Net.Sockets;
 
 namespace System.Management
 {
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private readonly string className;
 
@@ -19,6 +19,11 @@ namespace System.Management
         public ManagementObjectSearcher(string queryString)
         {
             className = queryString.Trim().Split(' ').Last();
+        }
+
+        /// <summary>Holds nothing to release here.</summary>
+        public void Dispose()
+        {
         }
 
         public ManagementObjectCollection Get()

@@ -40,7 +40,7 @@ namespace StationService
             {
                 cls = new ConcurrentDictionary<string, ConcurrentQueue<LogsItem>>();
 
-                _logs.TryAdd(ClassPageName, cls);
+                cls = _logs.GetOrAdd(ClassPageName, cls);
 
             }
 
@@ -48,7 +48,7 @@ namespace StationService
             if (!cls.TryGetValue(type, out ConcurrentQueue<LogsItem> data))
             {
                 data = new ConcurrentQueue<LogsItem>();
-                cls.TryAdd(type, data);
+                data = cls.GetOrAdd(type, data);
             }
 
 

@@ -15,8 +15,9 @@ namespace StationService
             string temp = "";
             try
             {
-                ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_Processor");
-                foreach (ManagementObject mo in mos.Get())
+                using ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_Processor");
+                using ManagementObjectCollection moc = mos.Get();
+                foreach (ManagementObject mo in moc)
                 {
                     temp = mo.Properties["ProcessorId"].Value.ToString();
                     break;
@@ -36,9 +37,10 @@ namespace StationService
             try
             {
                 //电脑类
-                ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_DiskDrive");
+                using ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_DiskDrive");
                 //硬盘集合
-                foreach (ManagementObject mo in mos.Get())
+                using ManagementObjectCollection moc = mos.Get();
+                foreach (ManagementObject mo in moc)
                 {
                     temp = (string)mo.Properties["SerialNumber"].Value;
                     break;
@@ -58,9 +60,10 @@ namespace StationService
             try
             {
                 //电脑类
-                ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_DiskDrive");
+                using ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_DiskDrive");
                 //硬盘集合
-                foreach (ManagementObject mo in mos.Get())
+                using ManagementObjectCollection moc = mos.Get();
+                foreach (ManagementObject mo in moc)
                 {
                     temp = (string)mo.Properties["Model"].Value;
                     break;
@@ -80,8 +83,9 @@ namespace StationService
             try
             {
                 //创建管理类MAC
-                ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_NetworkAdapterConfiguration");
-                foreach (ManagementObject mo in mos.Get())
+                using ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_NetworkAdapterConfiguration");
+                using ManagementObjectCollection moc = mos.Get();
+                foreach (ManagementObject mo in moc)
                 {
                     if ((bool)mo["IPEnabled"])
                     {
@@ -105,9 +109,10 @@ namespace StationService
             try
             {
                 //创建管理类
-                ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_NetworkAdapterConfiguration");
+                using ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_NetworkAdapterConfiguration");
                 //获取管理类集合
-                foreach (ManagementObject mo in mos.Get())
+                using ManagementObjectCollection moc = mos.Get();
+                foreach (ManagementObject mo in moc)
                 {
                     if ((bool)mo["IPEnabled"])
                     {
@@ -135,9 +140,10 @@ namespace StationService
             try
             {
                 //建立管理类
-                ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_BIOS");
+                using ManagementObjectSearcher mos = new ManagementObjectSearcher("Select * From Win32_BIOS");
                 //循环遍历集合
-                foreach (ManagementObject mo in mos.Get())
+                using ManagementObjectCollection moc = mos.Get();
+                foreach (ManagementObject mo in moc)
                 {
                     //取得BIOS序列号
                     temp = mo.GetPropertyValue("SerialNumber").ToString().Trim();

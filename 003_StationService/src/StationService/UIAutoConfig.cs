@@ -1,3 +1,4 @@
+using StationUtility;
 using StationUtility.Config;
 using System;
 using System.Linq;
@@ -83,8 +84,9 @@ namespace StationService
             }
             catch (Exception e)
             {
-
-
+                // Close() clears IsBroadcast first, so only a real failure is logged; it ends the search.
+                if (IsBroadcast) Logs.WriteLog(e.Message);
+                IsBroadcast = false;
             }
         }
 
@@ -106,8 +108,9 @@ namespace StationService
             }
             catch (Exception e)
             {
-
-
+                // Close() clears IsBroadcast first, so only a real failure is logged; it ends the search.
+                if (IsBroadcast) Logs.WriteLog(e.Message);
+                IsBroadcast = false;
             }
 
         }

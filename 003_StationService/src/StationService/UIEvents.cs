@@ -8,12 +8,12 @@ namespace StationService
     public class UIEvents
     {
         private Dictionary<MessageType, Action<MessageResult>> _events;
-        private Dictionary<MessageType, Dictionary<string, Action<MessageResult>>> _eventList;
+        private Dictionary<MessageType, Dictionary<Action<MessageResult>, Action<MessageResult>>> _eventList;
 
         public UIEvents()
         {
             _events = new Dictionary<MessageType, Action<MessageResult>>();
-            _eventList = new Dictionary<MessageType, Dictionary<string, Action<MessageResult>>>();
+            _eventList = new Dictionary<MessageType, Dictionary<Action<MessageResult>, Action<MessageResult>>>();
         }
 
         public void Register(MessageType type, Action<MessageResult> action)
@@ -24,15 +24,15 @@ namespace StationService
 
         public void Registers(MessageType type, Action<MessageResult> action)
         {
-            if (_eventList.TryGetValue(type, out Dictionary<string, Action<MessageResult>> typeActList))
+            if (_eventList.TryGetValue(type, out Dictionary<Action<MessageResult>, Action<MessageResult>> typeActList))
             {
-                typeActList.Remove(action.ToString());
-                typeActList.Add(action.ToString(), action);
+                typeActList.Remove(action);
+                typeActList.Add(action, action);
             }
             else
             {
-                typeActList = new Dictionary<string, Action<MessageResult>>();
-                typeActList.Add(action.ToString(), action);
+                typeActList = new Dictionary<Action<MessageResult>, Action<MessageResult>>();
+                typeActList.Add(action, action);
                 _eventList.Add(type, typeActList);
             }
         }
@@ -60,7 +60,7 @@ namespace StationService
                 {
                     eventAct(result);
                 }
-                if (_eventList.TryGetValue(result.messageType, out Dictionary<string, Action<MessageResult>> actList))
+                if (_eventList.TryGetValue(result.messageType, out Dictionary<Action<MessageResult>, Action<MessageResult>> actList))
                 {
                     foreach (var a in actList.Values)
                     {

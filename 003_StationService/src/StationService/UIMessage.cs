@@ -7,24 +7,24 @@ namespace StationService
     public class UIMessage
     {
 
-        private Dictionary<MessageType, Dictionary<string, Action<MessageResult>>> _eventList;
+        private Dictionary<MessageType, Dictionary<Action<MessageResult>, Action<MessageResult>>> _eventList;
 
         public UIMessage()
         {
-            _eventList = new Dictionary<MessageType, Dictionary<string, Action<MessageResult>>>();
+            _eventList = new Dictionary<MessageType, Dictionary<Action<MessageResult>, Action<MessageResult>>>();
         }
 
         public void Registers(MessageType type, Action<MessageResult> action)
         {
-            if (_eventList.TryGetValue(type, out Dictionary<string, Action<MessageResult>> typeActList))
+            if (_eventList.TryGetValue(type, out Dictionary<Action<MessageResult>, Action<MessageResult>> typeActList))
             {
-                typeActList.Remove(action.ToString());
-                typeActList.Add(action.ToString(), action);
+                typeActList.Remove(action);
+                typeActList.Add(action, action);
             }
             else
             {
-                typeActList = new Dictionary<string, Action<MessageResult>>();
-                typeActList.Add(action.ToString(), action);
+                typeActList = new Dictionary<Action<MessageResult>, Action<MessageResult>>();
+                typeActList.Add(action, action);
                 _eventList.Add(type, typeActList);
             }
         }
@@ -33,7 +33,7 @@ namespace StationService
         public void Execution(MessageResult result)
         {
             Action<MessageResult> eventAct = null;
-            if (_eventList.TryGetValue(result.messageType, out Dictionary<string, Action<MessageResult>> actList))
+            if (_eventList.TryGetValue(result.messageType, out Dictionary<Action<MessageResult>, Action<MessageResult>> actList))
             {
                 foreach (var a in actList.Values)
                 {
