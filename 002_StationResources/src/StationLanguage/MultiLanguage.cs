@@ -8,8 +8,8 @@ namespace StationLanguage
     public class MultiLanguage
     {
         /// <summary>
-        /// Null until InisLanguage runs; lookups then return the key itself instead of a resource
-        /// text.
+        /// Null until InisLanguage runs; lookups then go from the file texts straight to the
+        /// defaults.
         /// </summary>
         public static ResourceManager LocalRM;
         // 这个是为了让文化信息和本地程序中的文化一致
@@ -64,7 +64,7 @@ namespace StationLanguage
             {
                 // A resource text counts only when nonempty; a null or blank one falls through to
                 // the defaults.
-                if (LocalRM != null) result = LocalRM.GetString(key); else result = key;
+                if (LocalRM != null) result = LocalRM.GetString(key);
             }
             // Blank texts from the XML file also fall back, so an empty value never hides the
             // default.
@@ -89,7 +89,7 @@ namespace StationLanguage
             string result = null;
             if (LanguageXml.TempLanguage.TryGetValue(key.ToString(), out result) == false)
             {
-                if (LocalRM != null) result = LocalRM.GetString(key.ToString()); else result = key.ToString();
+                if (LocalRM != null) result = LocalRM.GetString(key.ToString());
             }
             if (result == null || result.Trim() == "")
             {

@@ -674,7 +674,7 @@ namespace StationResources {
         /// 任务缺少操作规则，且任务规则不为空时
         /// 任务缺少操作规则，且任务规则不为空时
         /// </summary>
-        [Description("Success")]
+        [Description("No permission")]
         NO_RULE,
         /// <summary>
         /// 该机器人目前没有故障在使用
