@@ -1,8 +1,12 @@
 using DevExpress.XtraEditors;
 using Newtonsoft.Json.Linq;
 using StationService;
+using StationUtility;
 using StationUtility.Common;
+using StationUtility.DataPack;
 using StationView.Delivery;
+using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static StationUI.Tests.TestHost;
@@ -25,6 +29,9 @@ namespace StationUI.Tests
         }
 
         private static JToken Order(string requestNo) => State()["Orders"].First(o => (string)o["RequestNo"] == requestNo);
+
+        private static int PerCase(string requestNo) => (int)JObject.Parse(File.ReadAllText(Path.Combine(BaseDirectory, "../../../../stubs/WmsServer/data.json")))["Orders"]
+            .First(o => (string)o["RequestNo"] == requestNo)["CanPerCase"];
 
         private static List<SimpleButton> Bins(PickRackOperation screen) =>
             Ui(() => Find<SimpleButton>(Find<PanelControl>(screen).First(p => p.Name == "panelControl10")).ToList());
@@ -49,8 +56,7 @@ namespace StationUI.Tests
             var screen = OpenDelivery(out var order);
             string requestNo = (string)order["RequestNo"];
             int scanned = (int)order["Scanned"];
-            int perCase = (int)JObject.Parse(File.ReadAllText(Path.Combine(BaseDirectory, "../../../../stubs/WmsServer/data.json")))["Orders"]
-                .First(o => (string)o["RequestNo"] == requestNo)["CanPerCase"];
+            int perCase = PerCase(requestNo);
 
             EnterQty(screen, "1", "1");
             WaitFor(() => (int)Order(requestNo)["Scanned"] == scanned + perCase, "one case counted in items", onUi: false);
@@ -72,6 +78,28 @@ namespace StationUI.Tests
         }
 
         [Fact]
+        public void ACode15ReplyRedrawsTheRemainingQuantityAndBothPicturesShowTheProduct()
+        {
+            Start();
+            var screen = OpenDelivery(out var order);
+            var pictures = new[] { "pictureEdit2", "pictureEdit3" }.Select(name => (PictureEdit)typeof(PickRackOperation)
+                .GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen)).ToList();
+            // Reading the size of a disposed image throws.
+            bool Usable(Image image) { try { return image.Width > 0; } catch (ArgumentException) { return false; } }
+            WaitFor(() => pictures.All(p => p.Image != null && Usable(p.Image)), "the product image in both picture boxes");
+
+            int scanned = (int)order["Scanned"], left = (int)order["UsableQty"] - scanned, perCase = PerCase((string)order["RequestNo"]);
+            var (remaining, picturesUsable) = Ui(() =>
+            {
+                UIService.MainNotification.UIEvents().Execution(JsonManage.JsonToObject<MessageResult>("{\"messageType\":\"OPERATION_DELIVERY_ENTER_QTY\"," +
+                    "\"result\":\"200\",\"data\":{\"ResultCode\":15,\"ResultDetail\":\"SUCCESS\",\"ScanProducts\":" + scanned + "}}"));
+                return (Find<LabelControl>(screen).First(l => l.Name == "labelControl7").Text, pictures.All(p => p.Image == null || Usable(p.Image)));
+            });
+            Assert.Equal(perCase == 1 ? left.ToString() : $"{left / perCase}  CASE(S)", remaining);
+            Assert.True(picturesUsable, "a picture box keeps a disposed image until the next one arrives");
+        }
+
+        [Fact]
         public void TheBinDialogShowsTheCompletedOrderTheNextOrderOrTheFirstBin()
         {
             Start();
@@ -80,20 +108,19 @@ namespace StationUI.Tests
             int bin = (int)order["BinId"];
             Thread.Sleep(1000); // a bin dialog still due from an earlier order opens before these
 
-            ScanBinData Dialog(string scanResult)
+            // NEW BIN binds the bin at the server, and the bind reply closes the dialog.
+            ScanBinData Dialog(string scanResult, bool newBin = false)
             {
                 var earlier = Ui(() => Application.OpenForms.OfType<ScanNewBinEdit>().ToList());
                 Control("push", "{\"messageType\":\"OPERATION_DELIVERY_ENTER_QTY\",\"data\":" + scanResult + "}");
                 WaitFor(() => Application.OpenForms.OfType<ScanNewBinEdit>().Any(f => f.Visible && !earlier.Contains(f)), "the bin dialog");
-                return Ui(() =>
-                {
-                    var dialog = Application.OpenForms.OfType<ScanNewBinEdit>().First(f => f.Visible && !earlier.Contains(f));
-                    dialog.CloseDialog();
-                    return (ScanBinData)dialog.Tag;
-                });
+                var dialog = Ui(() => Application.OpenForms.OfType<ScanNewBinEdit>().First(f => f.Visible && !earlier.Contains(f)));
+                Ui(() => { if (newBin) Click(Find<SimpleButton>(dialog).First(b => b.Name == "simpleButton1")); else dialog.CloseDialog(); });
+                WaitFor(() => !dialog.Visible, "the bin dialog closed");
+                return Ui(() => (ScanBinData)dialog.Tag);
             }
 
-            var end = Dialog("{\"ResultCode\":18,\"PodId\":11,\"CompleteOrder\":\"" + requestNo + "\",\"CompleteBin\":3}");
+            var end = Dialog("{\"ResultCode\":18,\"PodId\":11,\"CompleteOrder\":\"" + requestNo + "\",\"CompleteBin\":3}", newBin: true);
             Assert.Equal(("End", requestNo, 3, "COMPLETE"), (end.BinMessageType, end.OrderNo, end.RemoveBin, end.OrderStatus));
 
             var process = Dialog("{\"ResultCode\":18,\"PodId\":11,\"CompleteOrder\":\"SO-1-2-3\",\"CompleteBin\":4}");

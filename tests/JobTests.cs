@@ -156,7 +156,8 @@ namespace StationUI.Tests
             Ui(() =>
             {
                 list.SelectedItem = "127.0.0.1:19000";
-                Click(Named<SimpleButton>(dialog, "simpleButton2"));
+                // Enter presses the dialog's accept button, YES.
+                typeof(Form).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { Keys.Enter });
             });
             WaitFor(() => StateText() == Address && UIService.SocketService.wSocketClient != socket, "the reconnect to the picked server");
             Assert.Equal("127.0.0.1", SystemConfig.ServerIp);

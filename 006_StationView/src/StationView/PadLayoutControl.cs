@@ -82,7 +82,8 @@ namespace StationView
             if (podLayout != null)
             {
                 // The face is rebuilt from podLayout on every call, so the barcode map holds only
-                // the buttons currently shown.
+                // the buttons currently shown; the old rows and their buttons are disposed.
+                foreach (Control control in Controls.Cast<Control>().ToList()) control.Dispose();
                 Controls.Clear();
                 tempSimpleButton.Clear();
                 // 根据 PodLayout 动态生成布局

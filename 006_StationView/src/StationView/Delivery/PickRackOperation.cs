@@ -263,10 +263,10 @@ public class PickRackOperation : XtraUserControl
             deliveryPrint.ChangeBinTimes = $"Pallet#{obj.data}";
 
 
-            var deliveryPutawayType = new DeliveryPutawayType();
+            using var deliveryPutawayType = new DeliveryPutawayType();
 
             deliveryPutawayType.SetBarCode(deliveryPrint);
-            var printTool = new DevExpress.XtraReports.UI.ReportPrintTool(deliveryPutawayType);
+            using var printTool = new DevExpress.XtraReports.UI.ReportPrintTool(deliveryPutawayType);
             printTool.Print();
         }
     }
@@ -362,7 +362,7 @@ public class PickRackOperation : XtraUserControl
     /// </summary>
     private void UpdateOperationScanResult(OperationScanResult scanResult)
     {
-        receiveOperationResult.UsableQty = scanResult.ScanProducts;
+        receiveOperationResult.ScanProducts = scanResult.ScanProducts;
         receiveOperationResult.ScanLocations = scanResult.ScanLocations;
         receiveOperationResult.ConfirmRequestNo = scanResult.CompleteOrder;
         receiveOperationResult.ConfirmStationBin = scanResult.CompleteBin;
@@ -452,8 +452,8 @@ public class PickRackOperation : XtraUserControl
         }
         else
         {
-            if (pictureEdit2.Image != null) pictureEdit2.Image.Dispose();
-            if (pictureEdit3.Image != null) pictureEdit3.Image.Dispose();
+            if (pictureEdit2.Image != null) { pictureEdit2.Image.Dispose(); pictureEdit2.Image = null; }
+            if (pictureEdit3.Image != null) { pictureEdit3.Image.Dispose(); pictureEdit3.Image = null; }
             if (IsClear)
             {
                 // This runs on the UI thread after the Invoke above, so the screen is held for the
@@ -482,20 +482,20 @@ public class PickRackOperation : XtraUserControl
             logs.Write("[IMAGE_START_LOAD_SUCCESS]", receiveOperationResult.ProductImage);
             if (obj == null)
             {
-                if (pictureEdit2.Image != null) pictureEdit2.Image.Dispose();
-                if (pictureEdit3.Image != null) pictureEdit3.Image.Dispose();
+                if (pictureEdit2.Image != null) { pictureEdit2.Image.Dispose(); pictureEdit2.Image = null; }
+                if (pictureEdit3.Image != null) { pictureEdit3.Image.Dispose(); pictureEdit3.Image = null; }
             }
             else
             {
                 // Old bitmaps are disposed before new ones are made, so each load releases the
                 // previous images.
-                if (pictureEdit2.Image != null) pictureEdit2.Image.Dispose();
-                if (pictureEdit3.Image != null) pictureEdit3.Image.Dispose();
+                if (pictureEdit2.Image != null) { pictureEdit2.Image.Dispose(); pictureEdit2.Image = null; }
+                if (pictureEdit3.Image != null) { pictureEdit3.Image.Dispose(); pictureEdit3.Image = null; }
                 // A stream that is not a readable image is ignored and the pictures stay empty.
                 try
                 {
                     pictureEdit3.Image = new Bitmap(obj);
-                    pictureEdit2.Image = new Bitmap(obj);
+                    pictureEdit2.Image = new Bitmap(pictureEdit3.Image);
                 }
                 catch (Exception)
                 {
@@ -905,8 +905,8 @@ public class PickRackOperation : XtraUserControl
 
             // Callers start the new image load after this returns, so the old bitmaps are released
             // first.
-            if (pictureEdit2.Image != null) pictureEdit2.Image.Dispose();
-            if (pictureEdit3.Image != null) pictureEdit3.Image.Dispose();
+            if (pictureEdit2.Image != null) { pictureEdit2.Image.Dispose(); pictureEdit2.Image = null; }
+            if (pictureEdit3.Image != null) { pictureEdit3.Image.Dispose(); pictureEdit3.Image = null; }
 
             // A Qty below 1 means there is nothing to pick yet and the waiting overlay is shown.
             if (result.Qty < 1)

@@ -45,13 +45,13 @@ namespace StationView.Find
 			// panel is shut with the dialog.
 			findServer1.Close();
 		}
-		private void simpleButton2_MouseClick(object sender, MouseEventArgs e)
+		private void simpleButton2_Click(object sender, EventArgs e)
 		{	//確定到
 			if(SelectedServerUrlEvent != null)				
 				SelectedServerUrlEvent(ServerUrl,e);
 			this.DialogResult = DialogResult.OK;
 		}
-		private void simpleButton1_MouseClick(object sender, MouseEventArgs e)
+		private void simpleButton1_Click(object sender, EventArgs e)
 		{	//取消退出
 			this.DialogResult = DialogResult.Cancel;
 		}
@@ -102,7 +102,7 @@ namespace StationView.Find
             simpleButton2.Size = new Size(132, 59);
             simpleButton2.TabIndex = 1;
             simpleButton2.Text = "YES";
-            simpleButton2.MouseClick += simpleButton2_MouseClick;
+            simpleButton2.Click += simpleButton2_Click;
             // 
             // simpleButton1
             // 
@@ -111,7 +111,7 @@ namespace StationView.Find
             simpleButton1.Size = new Size(142, 59);
             simpleButton1.TabIndex = 0;
             simpleButton1.Text = "CANCEL";
-            simpleButton1.MouseClick += simpleButton1_MouseClick;
+            simpleButton1.Click += simpleButton1_Click;
             // 
             // findServer1
             // 

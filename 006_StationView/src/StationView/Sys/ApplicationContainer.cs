@@ -41,8 +41,8 @@ namespace StationView.Sys
             System.Drawing.Rectangle rc = scr.Bounds;
             int iWidth = rc.Width;
             int iHeight = rc.Height;
-            System.Drawing.Image srcImage = new System.Drawing.Bitmap(iWidth, iHeight);
-            System.Drawing.Graphics gImg = System.Drawing.Graphics.FromImage(srcImage);
+            using System.Drawing.Image srcImage = new System.Drawing.Bitmap(iWidth, iHeight);
+            using System.Drawing.Graphics gImg = System.Drawing.Graphics.FromImage(srcImage);
             // The primary screen's top-left corner is the desktop origin, so copying from (0, 0)
             // at its size captures exactly that screen.
             gImg.CopyFromScreen(new System.Drawing.Point(0, 0), new System.Drawing.Point(0, 0), new System.Drawing.Size(iWidth, iHeight));
@@ -65,8 +65,8 @@ namespace StationView.Sys
             System.Drawing.Rectangle rc = scr.Bounds;
             int iWidth = rc.Width;
             int iHeight = rc.Height;
-            System.Drawing.Image srcImage = new System.Drawing.Bitmap(iWidth, iHeight);
-            System.Drawing.Graphics gImg = System.Drawing.Graphics.FromImage(srcImage);
+            using System.Drawing.Image srcImage = new System.Drawing.Bitmap(iWidth, iHeight);
+            using System.Drawing.Graphics gImg = System.Drawing.Graphics.FromImage(srcImage);
             gImg.CopyFromScreen(new System.Drawing.Point(0, 0), new System.Drawing.Point(0, 0), new System.Drawing.Size(iWidth, iHeight));
             System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
             srcImage.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Jpeg);
