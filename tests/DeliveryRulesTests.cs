@@ -14,7 +14,7 @@ using static StationUI.Tests.TestHost;
 namespace StationUI.Tests
 {
     /// <summary>
-    /// The delivery screen's rules: the quantity entered, the bin that completes an order, and the bin dialog's data.
+    /// The delivery screen's rules: the quantity entered, the bin that completes an order, a scan reply's redraw, and the bin dialog's data.
     /// </summary>
     public class DeliveryRulesTests
     {
