@@ -240,7 +240,7 @@ namespace StationSession
         {
             // Reflects over public fields, static ones included, so a field name has to match a
             // server ConfigKey exactly to be loaded.
-            var properties = new UserConfigSeeeion().GetType().GetFields();
+            var properties = typeof(UserConfigSeeeion).GetFields();
             foreach (var property in properties)
             {
                 var fieldName = property.Name;

@@ -41,7 +41,7 @@ namespace StationLanguage
             // field values.
             root.RemoveAll();
 
-            var fields = new LangCurrent().GetType().GetFields();
+            var fields = typeof(LangCurrent).GetFields();
             foreach (var field in fields)
             {
                 string key = field.Name;
@@ -72,7 +72,7 @@ namespace StationLanguage
         public static void InisDefaultLanguage()
         {
 
-            var fields = new LangCurrent().GetType().GetFields();
+            var fields = typeof(LangCurrent).GetFields();
             foreach (var field in fields)
             {
                 string key = field.Name;
@@ -113,11 +113,11 @@ namespace StationLanguage
         public static void LoadLanguage(string language)
         {
             Dictionary<string, string> strDic = loadLanguage(language);
-            var fields = new LangCurrent().GetType().GetFields();
+            var fields = typeof(LangCurrent).GetFields();
             foreach (var field in fields)
             {
                 string fieldKey = field.Name;
-                if (field.FieldType.IsArray == true)
+                if (field.FieldType.IsArray)
                 {
                     string value = null;
                     if (strDic.TryGetValue(fieldKey, out value))
@@ -168,7 +168,7 @@ namespace StationLanguage
             XmlNode defaultLanguage = doc.SelectSingleNode("/setting/default");
 
             // Throws if setting.xml lacks a default element or its language attribute.
-            string language = defaultLanguage.Attributes["language"].Value.ToString();
+            string language = defaultLanguage.Attributes["language"].Value;
 
             return language;
         }
@@ -240,13 +240,13 @@ namespace StationLanguage
             XmlNode defaultLanguage = doc.SelectSingleNode("/setting/default");
             XmlNode xnodelanguageList = doc.SelectSingleNode("/setting/languageList");
 
-            string language = defaultLanguage.Attributes["language"].Value.ToString();
+            string language = defaultLanguage.Attributes["language"].Value;
 
             // Only the languageList entry whose file attribute equals the current language is
             // read; each child element name becomes a key.
             foreach (XmlNode item in xnodelanguageList)
             {
-                string name = item.Attributes["file"].Value.ToString();
+                string name = item.Attributes["file"].Value;
                 if (name == language)
                 {
                     foreach (XmlNode item2 in item.ChildNodes)

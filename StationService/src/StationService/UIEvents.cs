@@ -51,7 +51,6 @@ namespace StationService
             {
                 if (result.messageType == MessageType.RECEIVE_DATA_FROM_BOT_SERVER || result.messageType == MessageType.RECEIVE_DATA_FROM_WMS)
                 {
-                    var ss = JsonManage.objectToJson(result);
                     result = result.ToObject<MessageResult>();
                 }
                 Action<MessageResult> eventAct = null;

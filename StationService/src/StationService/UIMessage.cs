@@ -32,7 +32,6 @@ namespace StationService
 
         public void Execution(MessageResult result)
         {
-            Action<MessageResult> eventAct = null;
             if (_eventList.TryGetValue(result.messageType, out Dictionary<Action<MessageResult>, Action<MessageResult>> actList))
             {
                 foreach (var a in actList.Values)

@@ -23,7 +23,7 @@ namespace StationService
                 configList.Add(config.ConfigKey, config.ConfigValue);
             }
 
-            IEnumerable<PropertyInfo> propertyInfos = new UISystem().GetType().GetTypeInfo().DeclaredProperties;
+            IEnumerable<PropertyInfo> propertyInfos = typeof(UISystem).GetTypeInfo().DeclaredProperties;
 
             foreach (var propertyInfo in propertyInfos)
             {
@@ -31,11 +31,11 @@ namespace StationService
 
                 if (configList.TryGetValue(key, out string value))
                 {
-                    if (propertyInfo.PropertyType == typeof(bool) || propertyInfo.PropertyType == typeof(bool))
+                    if (propertyInfo.PropertyType == typeof(bool))
                     {
                         propertyInfo.SetValue(key, bool.Parse(value));
                     }
-                    else if (propertyInfo.PropertyType == typeof(string) || propertyInfo.PropertyType == typeof(string))
+                    else if (propertyInfo.PropertyType == typeof(string))
                     {
                         propertyInfo.SetValue(key, value);
                     }

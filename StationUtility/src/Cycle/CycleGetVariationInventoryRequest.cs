@@ -12,10 +12,9 @@ namespace StationUtility.DataPack.Cycle
         /// </summary>
         public CycleGetVariationInventoryRequest()
         {
-            // DateTime.Today already has a zero time part, so copying its date keeps midnight;
-            // today 2024-05-10 gives 2024-05-07 00:00:00 to 2024-05-10 00:00:00.
-            DateTime date = DateTime.Today;
-            DateTime now = new DateTime(date.Year, date.Month, date.Day);
+            // DateTime.Today has a zero time part, so both ends are at midnight; today 2024-05-10
+            // gives 2024-05-07 00:00:00 to 2024-05-10 00:00:00.
+            DateTime now = DateTime.Today;
             this.BeginTime = now.AddDays(-3).ToString("yyyy-MM-dd HH:mm:ss");
             this.EndTime = now.ToString("yyyy-MM-dd HH:mm:ss");
         }

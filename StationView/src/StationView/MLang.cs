@@ -48,71 +48,63 @@ namespace StationView
         /// </summary>
         private static void UpdateLanguage(object control, LanguageKey language, string lang)
         {
-            if (control is SimpleButton)
+            if (control is SimpleButton button)
             {
-                SimpleButton ls = control as SimpleButton;
-                ls.Text = lang;
+                button.Text = lang;
                 if (UISystem.IsDebug())
                 {
-                    ls.ShowToolTips = true;
-                    ls.ToolTipTitle = "LANGUAGE KEY:";
-                    ls.ToolTip = $"{language.ToString()}";
+                    button.ShowToolTips = true;
+                    button.ToolTipTitle = "LANGUAGE KEY:";
+                    button.ToolTip = language.ToString();
                     // Removing first keeps repeated updates from attaching the handler twice.
                     // Removing a handler that was never attached does nothing.
-                    ls.MouseDown -= SimpleButton_MouseDown;
-                    ls.MouseDown += SimpleButton_MouseDown;
+                    button.MouseDown -= SimpleButton_MouseDown;
+                    button.MouseDown += SimpleButton_MouseDown;
                 }
             }
-            else if (control is BarButtonItem)
+            else if (control is BarButtonItem barItem)
             {
-                BarButtonItem ls = control as BarButtonItem;
-                ls.Caption = lang;
+                barItem.Caption = lang;
             }
-            else if (control is LabelControl)
+            else if (control is LabelControl label)
             {
-                LabelControl ls = control as LabelControl;
-                ls.Text = lang;
+                label.Text = lang;
                 if (UISystem.IsDebug())
                 {
-                    ls.ShowToolTips = true;
-                    ls.ToolTipTitle = "LANGUAGE KEY:";
-                    ls.ToolTip = $"{language.ToString()}";
-                    ls.MouseDown -= SimpleButton_MouseDown;
-                    ls.MouseDown += SimpleButton_MouseDown;
+                    label.ShowToolTips = true;
+                    label.ToolTipTitle = "LANGUAGE KEY:";
+                    label.ToolTip = language.ToString();
+                    label.MouseDown -= SimpleButton_MouseDown;
+                    label.MouseDown += SimpleButton_MouseDown;
                 }
             }
-            else if (control is LayoutControlItem)
+            else if (control is LayoutControlItem layoutItem)
             {
-                LayoutControlItem ls = control as LayoutControlItem;
-                ls.Text = lang;
+                layoutItem.Text = lang;
             }
-            else if (control is SimpleLabelItem)
+            else if (control is SimpleLabelItem labelItem)
             {
-                SimpleLabelItem ls = control as SimpleLabelItem;
-                ls.Text = lang;
+                labelItem.Text = lang;
             }
-            else if (control is EmptySpaceItem)
+            else if (control is EmptySpaceItem emptyItem)
             {
-                EmptySpaceItem ls = control as EmptySpaceItem;
-                ls.Text = lang;
+                emptyItem.Text = lang;
             }
-            else if (control is CheckEdit)
+            else if (control is CheckEdit checkEdit)
             {
-                CheckEdit ls = control as CheckEdit;
-                ls.Text = lang;
+                checkEdit.Text = lang;
                 if (UISystem.IsDebug())
                 {
-                    ls.ShowToolTips = true;
-                    ls.ToolTipTitle = "LANGUAGE KEY:";
-                    ls.ToolTip = $"{language.ToString()}";
-                    ls.MouseDown -= SimpleButton_MouseDown;
-                    ls.MouseDown += SimpleButton_MouseDown;
+                    checkEdit.ShowToolTips = true;
+                    checkEdit.ToolTipTitle = "LANGUAGE KEY:";
+                    checkEdit.ToolTip = language.ToString();
+                    checkEdit.MouseDown -= SimpleButton_MouseDown;
+                    checkEdit.MouseDown += SimpleButton_MouseDown;
                 }
             }
-            else if (control is DropDownButton)
+            else if (control is DropDownButton dropDown)
             {
-                DropDownButton ls = control as DropDownButton;
-                ls.Text = lang;
+                dropDown.Text = lang;
             }
         }
         /// <summary>

@@ -95,10 +95,7 @@ namespace StationView
                     // order of Add decides which row sits at the top edge. The same holds for
                     // slots docked Left.
                     Controls.Add(container);
-                    if (i == podLayout.RowItems.Count - 1)
-                        container.Dock = DockStyle.Top;
-                    else
-                        container.Dock = DockStyle.Top;
+                    container.Dock = DockStyle.Top;
 
                     // Row height is a percentage of the current control height, truncated by
                     // integer division: Height 700 and High 30 give 210.
@@ -112,17 +109,14 @@ namespace StationView
                         // Slot width is a percentage of the control width: Width 442 and column
                         // Width 33 give 145.
                         button.Width = Width * column.Width / 100;
-                        if (j == row.PodLocationItems.Count - 1)
-                            button.Dock = DockStyle.Left;
-                        else
-                            button.Dock = DockStyle.Left;
+                        button.Dock = DockStyle.Left;
 
                         // UpdateLayerColor and click handlers read the PodLocationItem back from
                         // Tag.
                         button.Tag = column;
                         button.MouseClick += SimpleButton_MouseClick;
                         // Buttons show their barcode only in debug mode.
-                        if (StationService.UISystem.IsDebug()) button.Text = (column.Barcode);
+                        if (StationService.UISystem.IsDebug()) button.Text = column.Barcode;
                         // Dictionary.Add throws on a repeated barcode, so barcodes must be unique
                         // across the whole face.
                         tempSimpleButton.Add(column.Barcode, button);
@@ -176,9 +170,8 @@ namespace StationView
                     var rowItem = new StationUtility.DataPack.Operation.PodRowItem();
                     // This is an integer percentage of the total layer height: LayerHeight 300 of
                     // sumHeight 1200 gives 25. A sumHeight of 0 throws DivideByZeroException.
-                    string h = (selectedLocationUnit.LayerHeight * 100 / (int)sumHeight).ToString("0");
                     rowItem.Layer = selectedLocationUnit.Layer;
-                    rowItem.High = int.Parse(h);
+                    rowItem.High = selectedLocationUnit.LayerHeight * 100 / sumHeight;
                     rowItem.PodLocationItems = new List<StationUtility.DataPack.Operation.PodLocationItem>();
                     podlayout.RowItems.Add(rowItem);
                     int sumWidth = layerUints.Values.Sum(t => t.RowWidth);
@@ -190,8 +183,7 @@ namespace StationView
                         podLocatinItem.Layer = selectedLocationUnit.Layer; 
                         // This is the slot's width share within its layer, truncated: RowWidth 40
                         // of sumWidth 120 gives 33, so shares can sum below 100.
-                        string w = (locationBoxesResult.RowWidth * 100 / (int)sumWidth).ToString("0");
-                        podLocatinItem.Width = int.Parse(w);
+                        podLocatinItem.Width = locationBoxesResult.RowWidth * 100 / sumWidth;
                         podLocatinItem.Barcode = locationBoxesResult.LocationBarCode;
                         rowItem.PodLocationItems.Add(podLocatinItem);
                     }

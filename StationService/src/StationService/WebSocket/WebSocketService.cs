@@ -49,7 +49,7 @@ namespace StationService.WebSocket
         public void Reset(int flag)
         {
             resetFlag = flag;
-            if (!(wSocketClient.State == WebSocketState.Open))
+            if (wSocketClient.State != WebSocketState.Open)
             {
                 wSocketClient.Close();
                 Init();

@@ -11,7 +11,7 @@ namespace StationUtility.DataPack
             {
                 CurrentMenuType = UIService.CurrentMenuType.ToString(),
                 StationGroupId = SystemConfig.GroupId,
-                PickListType = UIService.PickListType != null ? UIService.PickListType.ToString() : "-1",
+                PickListType = UIService.PickListType ?? "-1",
             };
         }
     }

@@ -251,7 +251,7 @@ public class PickRackOperation : XtraUserControl
             {
                 BinLocation = receiveOperationResult.binId,
                 AccountNumber = receiveOperationResult.AccountNumber,
-                UpdateTime = DateTime.Now.ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss"),
+                UpdateTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
             };
 
             // RequestNo must have at least four dash-separated parts, or indexing throws

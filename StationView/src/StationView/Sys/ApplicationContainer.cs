@@ -49,7 +49,7 @@ namespace StationView.Sys
 
             // The Screen folder under Resources must already exist; a new GUID per capture keeps
             // earlier files from being overwritten.
-            string path = $"{ResourcesPath}{"Screen"}\\{Guid.NewGuid().ToString()}.jpeg";
+            string path = $"{ResourcesPath}Screen\\{Guid.NewGuid()}.jpeg";
             srcImage.Save(path.Replace('\\', '/'), System.Drawing.Imaging.ImageFormat.Jpeg);
         }
 
@@ -75,10 +75,9 @@ namespace StationView.Sys
             // Save leaves the position at the end of the stream, so without rewinding, Read would
             // return no image bytes.
             memoryStream.Position = 0;
-            memoryStream.Read(bytes, 0, (int)bytes.Length);
+            memoryStream.Read(bytes, 0, bytes.Length);
             memoryStream.Close();  
-            var base64string =    Convert.ToBase64String(bytes);
-            return base64string;
+            return Convert.ToBase64String(bytes);
         }
     }
 }
