@@ -67,27 +67,27 @@ namespace StationUtility
             ShowTip(title, content, TipType.Warning);
         }
 
-        private static string GetStringValue(string title)
+        private static string GetStringValue(string key)
         {
             // Null or empty content shows the SUCCESS text.
-            if (string.IsNullOrEmpty(title))
-                title = "SUCCESS";
+            if (string.IsNullOrEmpty(key))
+                key = "SUCCESS";
            
-            var content = MultiLanguage.GetString(title);
+            var content = MultiLanguage.GetString(key);
             // If the lookup returns the key itself, there is no translation, so the key is shown
             // with spaces. For example, "SCAN_FAILED" becomes "SCAN FAILED".
-            if (content.Equals(title))
+            if (content.Equals(key))
             {
-                content = title.Replace("_", " ");
+                content = key.Replace("_", " ");
             }
             return content;
         }
         /// <summary>
         /// 显示成功提示
         /// </summary>
-        public static void ShowSuccess(string title)
+        public static void ShowSuccess(string content)
         {
-            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),title, TipType.OK);
+            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),content, TipType.OK);
         }
 
         /// <summary>
@@ -101,9 +101,9 @@ namespace StationUtility
         /// <summary>
         /// 显示警告提示 旧版
         /// </summary>
-        public static void ShowWarningV2(string title)
+        public static void ShowWarningV2(string content)
         {
-            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),title, TipType.Warning);
+            ShowTip(MultiLanguage.GetString("ALERT_TITLE"),content, TipType.Warning);
         }
         public static void ShowWarningV2(LanguageKey key)
         {

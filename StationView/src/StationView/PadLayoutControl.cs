@@ -48,9 +48,9 @@ namespace StationView
         //修改所有的颜色
         public void SetBoxColor(Color color)
         {
-            foreach (var xtraUserControl in tempSimpleButton.Values)
+            foreach (var simpleButton in tempSimpleButton.Values)
             {
-                xtraUserControl.Appearance.BackColor = color;
+                simpleButton.Appearance.BackColor = color;
             }
         }
 

@@ -508,7 +508,7 @@ public class PickRackOperation : XtraUserControl
     /// Registers the handlers, then the first fetch of the current order; later fetches come from
     /// timer1 and the reply handlers.
     /// </summary>
-    private void PickPalletOperation_Load(object sender, EventArgs e)
+    private void PickRackOperation_Load(object sender, EventArgs e)
     {
         RegisterEvent();
         UIService.Send(MessageType.OPERATION_DELIVERY_INFO, new StationGroupIdRequest());
@@ -788,9 +788,9 @@ public class PickRackOperation : XtraUserControl
         {
             // A watch device reports a quantity; it replaces UsableQty and the screen redraws from
             // the cached order.
-            OperationEnterQtyRequest speed = obj.ToObject<OperationEnterQtyRequest>();
+            OperationEnterQtyRequest enterQtyRequest = obj.ToObject<OperationEnterQtyRequest>();
 
-            receiveOperationResult.UsableQty = speed.Qty;
+            receiveOperationResult.UsableQty = enterQtyRequest.Qty;
 
             UpdateDelivery(receiveOperationResult);
         }
@@ -922,7 +922,7 @@ public class PickRackOperation : XtraUserControl
                 int inventory = result.UsableQty - result.ScanProducts;
                 // Integer division drops the remainder, e.g. 47 / 12 shows 3 cases; CanPerCase
                 // must be at least 1, since this runs before the check below.
-                int canPerCase = inventory / result.CanPerCase;
+                int cases = inventory / result.CanPerCase;
                 if (result.CanPerCase == 1)
                 {
                     labelControl7.Text = inventory.ToString();
@@ -930,7 +930,7 @@ public class PickRackOperation : XtraUserControl
                 }
                 else
                 {
-                    labelControl7.Text = $"{canPerCase}  CASE(S)";
+                    labelControl7.Text = $"{cases}  CASE(S)";
                     simpleLabelItem1.Text = $"{result.CanPerCase}  items per case/pack";
                 }
                 
@@ -1048,23 +1048,23 @@ public class PickRackOperation : XtraUserControl
         {
             DeliveryInputQty deliveryInputQty = sender as DeliveryInputQty;
             TextEdit textEdit1 = deliveryInputQty.textEdit1;
-            int workerNumber = 0;
+            int qty = 0;
             // An EditValue of "0" means the entry is in items; otherwise it is in cases, e.g. 3
             // cases at 12 per case sends 36.
             if (textEdit1.EditValue.ToString() == "0")
             {
-                workerNumber = int.Parse(textEdit1.Text);
+                qty = int.Parse(textEdit1.Text);
             }
             else
             {
-                int case1 = int.Parse(textEdit1.Text);
-                workerNumber = case1 * receiveOperationResult.CanPerCase;
+                int cases = int.Parse(textEdit1.Text);
+                qty = cases * receiveOperationResult.CanPerCase;
             }
 
             // The quantity is capped at UsableQty, e.g. 40 entered with 36 usable sends 36.
-            if (workerNumber > receiveOperationResult.UsableQty) workerNumber = receiveOperationResult.UsableQty;
+            if (qty > receiveOperationResult.UsableQty) qty = receiveOperationResult.UsableQty;
 
-            UIService.Send(MessageType.OPERATION_DELIVERY_ENTER_QTY, new OperationDeliveryEnterQtyRequest(workerNumber));
+            UIService.Send(MessageType.OPERATION_DELIVERY_ENTER_QTY, new OperationDeliveryEnterQtyRequest(qty));
         }
         catch (Exception ex)
         {
@@ -2530,7 +2530,7 @@ public class PickRackOperation : XtraUserControl
         Controls.Add(layoutControl1);
         Name = "PickRackOperation";
         Size = new Size(1573, 940);
-        Load += PickPalletOperation_Load;
+        Load += PickRackOperation_Load;
         ((System.ComponentModel.ISupportInitialize)(layoutControl1)).EndInit();
         layoutControl1.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(panelControl7)).EndInit();
