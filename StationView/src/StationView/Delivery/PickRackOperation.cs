@@ -19,6 +19,7 @@ using StationUtility.DataPack.Delivery;
 using StationUtility.DataPack.Operation;
 using StationUtility.DataPack.Rack;
 using StationUtility.DataPack.System;
+using StationUtility.Enums;
 using StationView.Operation;
 
 namespace StationView.Delivery;
@@ -307,9 +308,9 @@ public class PickRackOperation : XtraUserControl
         else
         {
             ScanBinResult scanBinResult = obj.ToObject<ScanBinResult>();
-            // Result 1 means the bin was bound; any other value leaves the dialog open and shows
+            // SUCCESS means the bin was bound; any other value leaves the dialog open and shows
             // Desc.
-            if (scanBinResult.Result == 1)
+            if (scanBinResult.Result == (int)StationTaskStatus.SUCCESS)
             {
                 // Closes whichever dialog this mode uses: the complete-bin dialog when bins are
                 // created automatically, the new-bin dialog otherwise.
@@ -392,10 +393,10 @@ public class PickRackOperation : XtraUserControl
                 }
             }
         }
-        else if (scanResult.ResultCode == 18)
+        else if (scanResult.ResultCode == (int)StationTaskStatus.SCAN_PRODUCT_COMPLETE_CODE_SUCCESS)
         {
-            // Code 18 with no positive PodId also fetches the order again instead of redrawing
-            // locally.
+            // A completed product scan with no positive PodId also fetches the order again instead
+            // of redrawing locally.
             UIService.Send(MessageType.OPERATION_DELIVERY_INFO, new StationGroupIdRequest());
             VoiceManage.PlaySucess();
             if (!string.IsNullOrEmpty(scanResult.CompleteOrder))
@@ -405,11 +406,10 @@ public class PickRackOperation : XtraUserControl
         }
         else
         {
-            // Codes 15 and 16 redraw from the local copy and reload the image; every other code
-            // only plays the error sound.
-            if (scanResult.ResultCode == 15
-                || scanResult.ResultCode == 16
-                || scanResult.ResultCode == 18)
+            // A location or product scan redraws from the local copy and reloads the image; every
+            // other code only plays the error sound.
+            if (scanResult.ResultCode == (int)StationTaskStatus.SCAN_LOCATION_CODE_SUCCESS
+                || scanResult.ResultCode == (int)StationTaskStatus.SCAN_PRODUCT_CODE_SUCCESS)
             {
                 receiveOperationResult.ScanProducts = scanResult.ScanProducts;
                 receiveOperationResult.ScanLocations = scanResult.ScanLocations;
