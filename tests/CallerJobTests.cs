@@ -16,7 +16,7 @@ using static StationUI.Tests.TestHost;
 namespace StationUI.Tests
 {
     /// <summary>
-    /// The public calls other code makes (PLAN 3, "for a caller"), one test each.
+    /// The public calls other code makes, one test each.
     /// </summary>
     public class CallerJobTests
     {
