@@ -442,6 +442,15 @@ public class PickRackOperation : XtraUserControl
     }
 
     /// <summary>
+    /// Disposes both pictures' images and empties the boxes, so neither keeps a disposed image.
+    /// </summary>
+    private void ClearPictures()
+    {
+        if (pictureEdit2.Image != null) { pictureEdit2.Image.Dispose(); pictureEdit2.Image = null; }
+        if (pictureEdit3.Image != null) { pictureEdit3.Image.Dispose(); pictureEdit3.Image = null; }
+    }
+
+    /// <summary>
     /// A failed image load leaves both pictures without a usable image.
     /// </summary>
     private void ImageTimeSpan_ApiErrorEvent(string obj)
@@ -452,8 +461,7 @@ public class PickRackOperation : XtraUserControl
         }
         else
         {
-            if (pictureEdit2.Image != null) { pictureEdit2.Image.Dispose(); pictureEdit2.Image = null; }
-            if (pictureEdit3.Image != null) { pictureEdit3.Image.Dispose(); pictureEdit3.Image = null; }
+            ClearPictures();
             if (IsClear)
             {
                 // This runs on the UI thread after the Invoke above, so the screen is held for the
@@ -482,15 +490,13 @@ public class PickRackOperation : XtraUserControl
             logs.Write("[IMAGE_START_LOAD_SUCCESS]", receiveOperationResult.ProductImage);
             if (obj == null)
             {
-                if (pictureEdit2.Image != null) { pictureEdit2.Image.Dispose(); pictureEdit2.Image = null; }
-                if (pictureEdit3.Image != null) { pictureEdit3.Image.Dispose(); pictureEdit3.Image = null; }
+                ClearPictures();
             }
             else
             {
                 // Old bitmaps are disposed before new ones are made, so each load releases the
                 // previous images.
-                if (pictureEdit2.Image != null) { pictureEdit2.Image.Dispose(); pictureEdit2.Image = null; }
-                if (pictureEdit3.Image != null) { pictureEdit3.Image.Dispose(); pictureEdit3.Image = null; }
+                ClearPictures();
                 // A stream that is not a readable image is ignored and the pictures stay empty.
                 try
                 {
@@ -905,8 +911,7 @@ public class PickRackOperation : XtraUserControl
 
             // Callers start the new image load after this returns, so the old bitmaps are released
             // first.
-            if (pictureEdit2.Image != null) { pictureEdit2.Image.Dispose(); pictureEdit2.Image = null; }
-            if (pictureEdit3.Image != null) { pictureEdit3.Image.Dispose(); pictureEdit3.Image = null; }
+            ClearPictures();
 
             // A Qty below 1 means there is nothing to pick yet and the waiting overlay is shown.
             if (result.Qty < 1)
